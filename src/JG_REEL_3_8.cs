@@ -1,0 +1,72 @@
+using UnityEngine;
+
+/// <summary>
+/// Draws the reel symbol at slot [3, 8] each physics tick. Its texture, size, crop and alpha depend
+/// on where Reel.x puts it relative to the viewing strip.
+/// </summary>
+public class JG_REEL_3_8 : MonoBehaviour
+{
+	private Texture l;
+
+	private void FixedUpdate()
+	{
+		// The symbol index Reel.Tp[3, 8] picks the row of jgImage.vgReel. Only column 0 is used.
+		l = jgImage.vgReel[Reel.Tp[3, 8], 0];
+		base.gameObject.GetComponent<Renderer>().material.mainTexture = l;
+		base.gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", l);
+		base.transform.rotation = Quaternion.Euler(new Vector3(0f, 0f, -90f));
+		// Before 72 the symbol sits outside the strip, so its alpha is forced to 0 whatever
+		// Reel.Alpha holds.
+		if (Reel.x[3, 8] < 72f)
+		{
+			base.transform.localScale = new Vector3(128f, 128f, 1f);
+			base.GetComponent<Renderer>().material.mainTextureScale = new Vector2(1f, 1f);
+			base.GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0f, 0f);
+			base.gameObject.transform.position = new Vector3(Reel.x[3, 8], 210f, -6f);
+			base.GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, 0f);
+		}
+		else if (Reel.x[3, 8] >= 72f && Reel.x[3, 8] < 192f)
+		{
+			Reel.Upsize[3, 8] = Reel.x[3, 8] - 72f;
+			Reel.Upscale[3, 8] = Reel.Upsize[3, 8] / 128f;
+			// Subtracting a negative adds the value. At x=136, Upsize is 64 and Upscale is 0.5, so
+			// the centre moves to 136+32=168 while only the first half of the texture shows.
+			Reel.Upsize2[3, 8] = Reel.x[3, 8] - -(128f * ((1f - Reel.Upscale[3, 8]) / 2f));
+			base.transform.localScale = new Vector3(128f, Reel.Upsize[3, 8], 1f);
+			base.GetComponent<Renderer>().material.mainTextureScale = new Vector2(1f, Reel.Upscale[3, 8]);
+			base.GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0f, 0f);
+			base.gameObject.transform.position = new Vector3(Reel.Upsize2[3, 8], 210f, -6f);
+			base.GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, Reel.Alpha[3, 8] / 255f);
+		}
+		else if (Reel.x[3, 8] >= 192f && Reel.x[3, 8] <= 448f)
+		{
+			base.transform.localScale = new Vector3(128f, 128f, 1f);
+			base.GetComponent<Renderer>().material.mainTextureScale = new Vector2(1f, 1f);
+			base.GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0f, 0f);
+			base.gameObject.transform.position = new Vector3(Reel.x[3, 8], 210f, -6f);
+			base.GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, Reel.Alpha[3, 8] / 255f);
+		}
+		else if (Reel.x[3, 8] > 448f && Reel.x[3, 8] < 576f)
+		{
+			// For an x just above 448, Downsize is just under 128 and shrinks to 0 at 576.
+			Reel.Downsize[3, 8] = 576f - Reel.x[3, 8];
+			Reel.Downscale[3, 8] = Reel.Downsize[3, 8] / 128f;
+			Reel.Downsize2[3, 8] = Reel.x[3, 8] - 128f * ((1f - Reel.Downscale[3, 8]) / 2f);
+			base.transform.localScale = new Vector3(128f, Reel.Downsize[3, 8], 1f);
+			base.GetComponent<Renderer>().material.mainTextureScale = new Vector2(1f, Reel.Downscale[3, 8]);
+			// This offset keeps the far end of the texture. At x=512 scale and offset are both 0.5
+			// and the centre moves to 512-32=480.
+			base.GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0f, 1f - Reel.Downscale[3, 8]);
+			base.gameObject.transform.position = new Vector3(Reel.Downsize2[3, 8], 210f, -6f);
+			base.GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, Reel.Alpha[3, 8] / 255f);
+		}
+		else
+		{
+			base.transform.localScale = new Vector3(128f, 128f, 1f);
+			base.GetComponent<Renderer>().material.mainTextureScale = new Vector2(1f, 1f);
+			base.GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0f, 0f);
+			base.gameObject.transform.position = new Vector3(Reel.x[3, 8], 210f, -6f);
+			base.GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, 0f);
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using UnityEngine;
+
+/// <summary>
+/// Mirrors shark 2 of SharkGroup each physics tick.
+/// </summary>
+public class JG_SHARK_002 : MonoBehaviour
+{
+	private Texture m;
+
+	private void FixedUpdate()
+	{
+		if (SharkGroup.Sh[2])
+		{
+			// The modulo cycles through 10 frames, so Ani may keep counting up without bounds.
+			m = jgImage.vgShark[0, SharkGroup.Ani[2] % 10];
+			base.gameObject.GetComponent<Renderer>().material.mainTexture = m;
+			base.gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", m);
+			base.gameObject.transform.localScale = new Vector3(256f, 128f, 1f);
+			base.gameObject.transform.position = new Vector3(SharkGroup.x[2], SharkGroup.y[2], -3f);
+			// When Ch is false, a texture scale of -1 mirrors the sprite horizontally.
+			if (SharkGroup.Ch[2])
+			{
+				base.GetComponent<Renderer>().material.mainTextureScale = new Vector2(1f, 1f);
+				base.GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0f, 0f);
+			}
+			else
+			{
+				base.GetComponent<Renderer>().material.mainTextureScale = new Vector2(-1f, 1f);
+				base.GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0f, 0f);
+			}
+			base.GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, 1f);
+		}
+		else
+		{
+			base.gameObject.transform.localScale = new Vector3(1f, 1f, 1f);
+			base.GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, 0f);
+			// Once deactivated, FixedUpdate stops running, so this object cannot reactivate itself
+			// when Sh turns true.
+			base.gameObject.SetActive(false);
+		}
+	}
+}

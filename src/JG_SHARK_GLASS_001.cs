@@ -1,0 +1,33 @@
+using UnityEngine;
+
+/// <summary>
+/// Mirrors glass effect slot 1 onto this sprite. It uses row 2 of vgShark, and its depth comes from
+/// the state instead of being fixed.
+/// </summary>
+public class JG_SHARK_GLASS_001 : MonoBehaviour
+{
+    Texture n = null;
+
+    void FixedUpdate()
+    {
+        if (SharkGlass.Sh[1] == true)
+        {
+            // Tp[1] % 10 picks one of ten frames in row 2. Tp must be non-negative, or the index
+            // goes negative and throws.
+            n = jgImage.vgShark[2, (SharkGlass.Tp[1] % 10)];
+            gameObject.GetComponent<Renderer>().material.mainTexture = n;
+            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", n);
+            gameObject.transform.localScale = new Vector3(512, 512, 1);
+            gameObject.transform.position = new Vector3(SharkGlass.x[1], SharkGlass.y[1], SharkGlass.z[1]);
+            GetComponent<Renderer>().material.color = new Color(1, 1, 1, 1);
+        }
+        else
+        {
+            // Alpha 0 and scale 1 are set before deactivating, so a reactivated object starts
+            // hidden. FixedUpdate stops until something reactivates the object.
+            gameObject.transform.localScale = new Vector3(1, 1, 1);
+            GetComponent<Renderer>().material.color = new Color(1, 1, 1, 0);
+            gameObject.SetActive(false);
+        }
+    }
+}

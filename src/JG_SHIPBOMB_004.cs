@@ -1,0 +1,38 @@
+using UnityEngine;
+
+/// <summary>
+/// Draws the explosion for ship slot 4, sharing the same flag and frame counter as the other
+/// explosion sprites.
+/// </summary>
+public class JG_SHIPBOMB_004 : MonoBehaviour
+{
+    Texture p = null;
+
+    public void ChangeTexture(int a)
+    {
+        // The value of a must be a valid index into vgShipBomb. FixedUpdate passes values from 0
+        // to 60.
+        p = jgImage.vgShipBomb[a];
+        gameObject.GetComponent<Renderer>().material.mainTexture = p;
+    }
+
+    void FixedUpdate()
+    {
+        if (ShipBomb.Sh == true)
+        {
+            // This must run before _Texture2 is set, because it assigns p. Ani % 61 gives a frame
+            // from 0 to 60.
+            ChangeTexture(ShipBomb.Ani % 61);
+            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", p);
+            gameObject.transform.localScale = new Vector3(768, 768, 1);
+            gameObject.transform.position = new Vector3(ShipBomb.x[4], ShipBomb.y[4], -30);
+            GetComponent<Renderer>().material.color = new Color(1, 1, 1, 1);
+        }
+        else
+        {
+            gameObject.transform.localScale = new Vector3(1, 1, 1);
+            GetComponent<Renderer>().material.color = new Color(1, 1, 1, 0);
+            gameObject.SetActive(false);
+        }
+    }
+}

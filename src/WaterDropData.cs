@@ -1,0 +1,12 @@
+using UnityEngine;
+
+/// <summary>
+/// Static-only; all fields start at 0 or false.
+/// </summary>
+public struct WaterDropData
+{
+    public static bool Sh;
+    public static int Tp;
+    public static int Ct;
+    public static int Timer;
+}

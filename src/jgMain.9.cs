@@ -1,0 +1,8 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+[RequireComponent(typeof(AudioSource))] 
+public partial class jgMain : MonoBehaviour
+{
+}
