@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 /// <summary>
 /// Shows ranking slot 2 as place "3". The label number is always the slot index plus one.
 /// </summary>

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 /// <summary>
 /// Shows ranking slot 3 as place "4". The label number is always the slot index plus one.
 /// </summary>

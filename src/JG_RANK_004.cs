@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 /// <summary>
 /// Shows ranking slot 4 as place "5". Values of zero or less leave the number blank.
 /// </summary>

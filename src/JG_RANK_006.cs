@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 /// <summary>
 /// Shows ranking slot 6 as place "7". The label number is always the slot index plus one.
 /// </summary>

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 /// <summary>
 /// Shows ranking slot 7 as place "8". The label number is always the slot index plus one.
 /// </summary>

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 /// <summary>
 /// Shows ranking slot 9 as place "10", the last of the ten slots in Ranking.Value.
 /// </summary>

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 /// <summary>
 /// Shows Ranking.Total, which is stored on its own rather than summed here from Value.
 /// </summary>

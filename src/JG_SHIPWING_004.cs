@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Spins the ship-wing sprite with the ship while Ship.Sh is set, and hides it otherwise.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Static texture banks shared by every script. The first index of a 2D bank picks a set and the

@@ -454,6 +454,7 @@ public partial class jgMain : MonoBehaviour
 			// bab runs before ProSave and TableSave, so whatever it prepares is part of the first
 			// stored state.
 			bab();
+			Pro.Save=true;
 			ProSave();
 			TableSave();
 		}

@@ -17,23 +17,23 @@ public partial class jgMain : MonoBehaviour
             {
                 case 1:
                     {
-                        // Each reel whose Sh flag is still true gets its own zt call on this pass.
-                        // Reels are handled one by one, so each can stop at a different time.
+                        // Each reel whose Sh flag is still true gets its own jqReelMove call on this
+                        // pass. Reels are handled one by one, so each can stop at a different time.
                         if (ReelData.Sh[0] == true)
                         {
-                            zt(0);
+                            jqReelMove(0);
                         }
                         if (ReelData.Sh[1] == true)
                         {
-                            zt(1);
+                            jqReelMove(1);
                         }
                         if (ReelData.Sh[2] == true)
                         {
-                            zt(2);
+                            jqReelMove(2);
                         }
                         if (ReelData.Sh[3] == true)
                         {
-                            zt(3);
+                            jqReelMove(3);
                         }
 
                         // Moves on only once all four reels report that they have stopped. The
@@ -523,7 +523,7 @@ public partial class jgMain : MonoBehaviour
 
                             // Reel.Pos % 3 picks one of three columns. States 50 and 53 use the
                             // same mapping, so a change here must be matched in both places.
-                            zr(Reel.Pos % 3);
+                            jqHitLineStart(Reel.Pos % 3);
                             Game.Tp = 50;
                         }
                         else
@@ -542,7 +542,8 @@ public partial class jgMain : MonoBehaviour
                             // This dims every row except the winning symbols in the chosen column,
                             // by setting their alpha to 0. When Reel.Side is false, row 0 stays
                             // lit as well as row 1; when it is true, only row 1 stays lit. The
-                            // next line (zp/zn) reads row 1, so that row must be left untouched.
+                            // next lines (jqHitReelStart, jqJackpotReelStart) read row 1, so that
+                            // row must be left untouched.
                             if (Reel.Side == false)
                             {
                                 switch (Reel.Pos % 3)
@@ -609,25 +610,25 @@ public partial class jgMain : MonoBehaviour
                             {
                                 case 0:
                                     {
-                                        zp(Reel.Num[1, 0]);
+                                        jqHitReelStart(Reel.Num[1, 0]);
 
-                                        zn(Reel.Num[1, 0]);
+                                        jqJackpotReelStart(Reel.Num[1, 0]);
                                     }
                                     break;
 
                                 case 1:
                                     {
-                                        zp(Reel.Num[1, 1]);
+                                        jqHitReelStart(Reel.Num[1, 1]);
 
-                                        zn(Reel.Num[1, 1]);
+                                        jqJackpotReelStart(Reel.Num[1, 1]);
                                     }
                                     break;
 
                                 case 2:
                                     {
-                                        zp(Reel.Num[1, 2]);
+                                        jqHitReelStart(Reel.Num[1, 2]);
 
-                                        zn(Reel.Num[1, 2]);
+                                        jqJackpotReelStart(Reel.Num[1, 2]);
                                     }
                                     break;
                             }
@@ -640,7 +641,7 @@ public partial class jgMain : MonoBehaviour
                             {
                                 case 2:
                                     {
-                                        zl(4);
+                                        jqEffectStart(4);
 
                                         if (sHit_Big_2.Source.isPlaying == false)
                                         {
@@ -651,7 +652,7 @@ public partial class jgMain : MonoBehaviour
 
                                 case 3:
                                     {
-                                        zl(2);
+                                        jqEffectStart(2);
 
                                         if (sHit_Big_1.Source.isPlaying == false)
                                         {
@@ -662,7 +663,7 @@ public partial class jgMain : MonoBehaviour
 
                                 case 4:
                                     {
-                                        zl(7);
+                                        jqEffectStart(7);
 
                                         if (sHit_Big_0.Source.isPlaying == false)
                                         {
@@ -673,7 +674,7 @@ public partial class jgMain : MonoBehaviour
 
                                 case 5:
                                     {
-                                        zl(1);
+                                        jqEffectStart(1);
 
                                         if (sHit_Big_5.Source.isPlaying == false)
                                         {
@@ -684,7 +685,7 @@ public partial class jgMain : MonoBehaviour
 
                                 case 6:
                                     {
-                                        zl(0);
+                                        jqEffectStart(0);
 
                                         if (sHit_Big_3.Source.isPlaying == false)
                                         {
@@ -695,7 +696,7 @@ public partial class jgMain : MonoBehaviour
 
                                 case 7:
                                     {
-                                        zl(5);
+                                        jqEffectStart(5);
 
                                         if (sHit_Big_4.Source.isPlaying == false)
                                         {
@@ -706,7 +707,7 @@ public partial class jgMain : MonoBehaviour
 
                                 case 8:
                                     {
-                                        zl(7);
+                                        jqEffectStart(7);
 
                                         if (sHitBell.Source.isPlaying == false)
                                         {
@@ -717,7 +718,7 @@ public partial class jgMain : MonoBehaviour
 
                                 case 30:
                                     {
-                                        zl(3);
+                                        jqEffectStart(3);
 
                                         if (sHit_Big_6.Source.isPlaying == false)
                                         {
@@ -728,7 +729,7 @@ public partial class jgMain : MonoBehaviour
 
                                 case 31:
                                     {
-                                        zl(4);
+                                        jqEffectStart(4);
 
                                         if (sHit_Big_2.Source.isPlaying == false)
                                         {
@@ -739,7 +740,7 @@ public partial class jgMain : MonoBehaviour
 
                                 case 32:
                                     {
-                                        zl(2);
+                                        jqEffectStart(2);
 
                                         if (sHit_Big_1.Source.isPlaying == false)
                                         {
@@ -750,7 +751,7 @@ public partial class jgMain : MonoBehaviour
 
                                 case 33:
                                     {
-                                        zl(7);
+                                        jqEffectStart(7);
 
                                         if (sHit_Big_0.Source.isPlaying == false)
                                         {
@@ -761,7 +762,7 @@ public partial class jgMain : MonoBehaviour
 
                                 case 34:
                                     {
-                                        zl(1);
+                                        jqEffectStart(1);
 
                                         if (sHit_Big_5.Source.isPlaying == false)
                                         {
@@ -772,7 +773,7 @@ public partial class jgMain : MonoBehaviour
 
                                 case 35:
                                     {
-                                        zl(0);
+                                        jqEffectStart(0);
 
                                         if (sHit_Big_3.Source.isPlaying == false)
                                         {
@@ -783,7 +784,7 @@ public partial class jgMain : MonoBehaviour
 
                                 case 36:
                                     {
-                                        zl(5);
+                                        jqEffectStart(5);
 
                                         if (sHit_Big_4.Source.isPlaying == false)
                                         {
@@ -794,7 +795,7 @@ public partial class jgMain : MonoBehaviour
 
                                 case 37:
                                     {
-                                        zl(7);
+                                        jqEffectStart(7);
 
                                         if (sHitBell.Source.isPlaying == false)
                                         {
@@ -805,7 +806,7 @@ public partial class jgMain : MonoBehaviour
 
                                 case 50:
                                     {
-                                        zl(6);
+                                        jqEffectStart(6);
 
                                         if (sHit_Big_0.Source.isPlaying == false)
                                         {
@@ -1007,9 +1008,9 @@ public partial class jgMain : MonoBehaviour
                             Reel.Alpha[3, i] = 255f;
                         }
 
-                        zo();
-                        zq();
-                        zm();
+                        jqJackpotReelStop();
+                        jqHitReelStop();
+                        jqEffectStop();
 
                         Game.Tp = 100;
                     }
@@ -1250,17 +1251,17 @@ public partial class jgMain : MonoBehaviour
             }
         }
         //-----------------------------------------------------------------------------------
-        yz();
+        BigDropUpdate();
         // These updates run every pass, after the game state and background have been updated.
-        zc();
-        zd();
-        zf();
-        zg();
-        ze();
-        zh();
-        zi();
-        zj();
-        zk();
+        BigDropGroupUpdate();
+        WaterDropUpdate();
+        FishGRoupMove();
+        RayFIshMove();
+        ShipUpdate();
+        SharkMove();
+        SharkGroupMove();
+        DolphinMove();
+        SmallFishMove();
         //-----------------------------------------------------------------------------------
         if (Game.SpinToCredit == true)
         {

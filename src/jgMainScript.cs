@@ -1,8 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.SocialPlatforms;
-using UnityEngine.Networking;
-using AssemblyCSharp;
 
 [RequireComponent(typeof(AudioSource))]
 

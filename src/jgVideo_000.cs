@@ -1,6 +1,5 @@
 using RenderHeads.Media.AVProVideo;
 using UnityEngine;
-using UnityEngine.UI;
 
 public class jgVideo_000 : MonoBehaviour
 {
