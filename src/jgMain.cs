@@ -149,6 +149,7 @@ public partial class jgMain : MonoBehaviour {
         data.Hit = Pro.Hit;
         data.HitStart = Pro.HitStart;
         data.Hit_Intebal = Pro.Hit_Intebal;
+        data.DragonStart = Pro.DragonStart;
         data.Event = Pro.Event;
         data.Save = Pro.Save;
         data.Mode = Pro.Mode;
@@ -243,6 +244,7 @@ public partial class jgMain : MonoBehaviour {
             Pro.Hit = data.Hit;
             Pro.HitStart = data.HitStart;
             Pro.Hit_Intebal = data.Hit_Intebal;
+            Pro.DragonStart = data.DragonStart;
             Pro.Event = data.Event;
             Pro.Save = data.Save;
             Pro.Mode = data.Mode;

@@ -21,6 +21,7 @@ public class SaveTests
         Pro.TDATA_2500 = 99;
         Pro.Table_Max = 1500;
         Pro.Start = 1;
+        Pro.DragonStart = true;
         Table.Hit[5999] = 53;
         Table.Rot[17] = 321;
 
@@ -48,6 +49,7 @@ public class SaveTests
         Assert.Equal(99, Pro.TDATA_2500);
         Assert.Equal(1500, Pro.Table_Max);
         Assert.Equal(1, Pro.Start);
+        Assert.True(Pro.DragonStart);
         Assert.Equal(53, Table.Hit[5999]);
         Assert.Equal(321, Table.Rot[17]);
     }

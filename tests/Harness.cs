@@ -17,9 +17,9 @@ static class Fresh
 
     /// <summary>
     /// Sets every static field of the game and of the stand-in back to its start value and points
-    /// the saved files at a new empty folder, which it returns.
+    /// the saved files at the folder given, or else at a new empty one, which it returns.
     /// </summary>
-    public static string Start()
+    public static string Start(string dir = null)
     {
         if (start == null)
         {
@@ -59,9 +59,78 @@ static class Fresh
                 f.SetValue(null, value);
             }
         }
-        string dir = Path.Combine(Path.GetTempPath(), "ocean-slot-" + Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(dir);
+        if (dir == null)
+        {
+            dir = Path.Combine(Path.GetTempPath(), "ocean-slot-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+        }
         Application.persistentDataPath = dir;
         return dir;
+    }
+}
+
+/// <summary>
+/// The player's scene, driven as the player drives it.
+/// </summary>
+static class Play
+{
+    /// <summary>
+    /// Starts the game from fresh statics in the folder given, or in a new empty one: builds the
+    /// player's scene and runs its first frame.
+    /// </summary>
+    public static JG_BTN Start(string dir = null)
+    {
+        Fresh.Start(dir);
+        JG_BTN panel = Scene.Build();
+        PlayerLoop.RunFrame();
+        return panel;
+    }
+
+    public static void Frames(int n)
+    {
+        for (int i = 0; i < n; i++)
+        {
+            PlayerLoop.RunFrame();
+        }
+    }
+
+    /// <summary>
+    /// Presses a button and runs the frame that handles it.
+    /// </summary>
+    public static void Press(Action button)
+    {
+        button();
+        PlayerLoop.RunFrame();
+    }
+
+    /// <summary>
+    /// Runs frames until the spin under way has ended, at most the number given.
+    /// </summary>
+    public static void ToEndOfSpin(int most = 3000)
+    {
+        for (int i = 0; i < most && Game.Start; i++)
+        {
+            PlayerLoop.RunFrame();
+        }
+        Assert.False(Game.Start);
+    }
+
+    /// <summary>
+    /// Plays one spin from the Start button to its end.
+    /// </summary>
+    public static void Spin(JG_BTN panel)
+    {
+        Press(panel.Btn_Start);
+        ToEndOfSpin();
+    }
+
+    public static string Label(string script)
+    {
+        return GameObject.Find(script).GetComponentInChildren<UILabel>().text;
+    }
+
+    public static bool Shown(string parent, string child)
+    {
+        return GameObject.Find(parent).transform.Find(child).gameObject.activeSelf;
     }
 }
