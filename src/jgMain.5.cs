@@ -106,41 +106,31 @@ public partial class jgMain : MonoBehaviour
         int placed = 0;
 
         Pro.Table_Max = 0;
-        for (i = 0; i < ball.GetLength(0); i++)
-        {
+        for (i = 0; i < ball.GetLength(0); i++) {
             Pro.Table_Max += ball[i, 0];
         }
-        if (Pro.Table_Max > 6000)
-        {
+        if (Pro.Table_Max > 6000) {
             Pro.Table_Max = 6000;
         }
-        for (i = 0; i < 6000; i++)
-        {
+        for (i = 0; i < 6000; i++) {
             Table.Hit[i] = 0;
             Table.Rot[i] = 0;
         }
-        for (i = 0; i < ball.GetLength(0); i++)
-        {
-            for (k = 0; k < ball[i, 0] && placed < Pro.Table_Max; k++)
-            {
+        for (i = 0; i < ball.GetLength(0); i++) {
+            for (k = 0; k < ball[i, 0] && placed < Pro.Table_Max; k++) {
                 // baa can draw Table_Max itself, which wraps round to the first slot.
                 slot = baa(ball[i, 0], k) % Pro.Table_Max;
-                while (Table.Hit[slot] != 0)
-                {
+                while (Table.Hit[slot] != 0) {
                     slot = (slot + 1) % Pro.Table_Max;
                 }
                 Table.Hit[slot] = ball[i, 1];
                 placed++;
             }
         }
-        for (i = 0; i < Pro.Table_Max; i++)
-        {
-            if (Pro.Bet > 0)
-            {
+        for (i = 0; i < Pro.Table_Max; i++) {
+            if (Pro.Bet > 0) {
                 Table.Rot[i] = PayValue(Table.Hit[i]) / 100;
-            }
-            else
-            {
+            } else {
                 Table.Rot[i] = PayValue(Table.Hit[i]) / 50;
             }
         }
