@@ -21,9 +21,9 @@ using UnityEngine;
 			gameObject.transform.position = new Vector3(Reel.x[0, 10], -210, -6);
 			GetComponent<Renderer>().material.color = new Color(1,1,1,0);
 		} else if (Reel.x[0, 10] >= 72 && Reel.x[0, 10] < 192) {
-			// With float fields, x=136 gives size 64, scale 0.5 and drawn x 136+128*0.25=168. The
-			// sprite grows from the 72 edge as it moves.
-			Reel.Upsize[0, 10] = Reel.x[0, 10] - 72;
+			// With float fields, x=128 gives size 64, scale 0.5 and drawn x 128+128*0.25=160. The
+			// sprite grows from the 64 edge as it moves.
+			Reel.Upsize[0, 10] = Reel.x[0, 10] - 64;
 			Reel.Upscale[0, 10] = Reel.Upsize[0, 10] / 128;
 			Reel.Upsize2[0, 10] = Reel.x[0, 10] - -128 * ((1 - Reel.Upscale[0, 10]) / 2);
 

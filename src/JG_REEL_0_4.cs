@@ -31,8 +31,8 @@ public class JG_REEL_0_4 : MonoBehaviour
         else
         if (Reel.x[0, 4] >= 72 && Reel.x[0, 4] < 192)
         { 
-            // The grown length counts from 72. For example, x = 136 gives Upsize 64.
-            Reel.Upsize[0, 4] = Reel.x[0, 4] - 72;
+            // The grown length counts from 64. For example, x = 128 gives Upsize 64.
+            Reel.Upsize[0, 4] = Reel.x[0, 4] - 64;
             Reel.Upscale[0, 4] = Reel.Upsize[0, 4] / 128;
             // Subtracting a negative shifts the centre forward by half of the uncovered length.
             Reel.Upsize2[0, 4] = Reel.x[0, 4] - -(128 * ((1 - Reel.Upscale[0, 4]) / 2));

@@ -31,8 +31,8 @@ public class JG_REEL_0_5 : MonoBehaviour
         else
         if (Reel.x[0, 5] >= 72 && Reel.x[0, 5] < 192)
         { 
-            // Growth is measured from 72. For example, x = 100 gives Upsize 28.
-            Reel.Upsize[0, 5] = Reel.x[0, 5] - 72;
+            // Growth is measured from 64. For example, x = 100 gives Upsize 36.
+            Reel.Upsize[0, 5] = Reel.x[0, 5] - 64;
             Reel.Upscale[0, 5] = Reel.Upsize[0, 5] / 128;
             // The double minus adds half of the still-missing length, so the visible part sits
             // next to the window edge.

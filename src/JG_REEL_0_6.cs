@@ -31,8 +31,8 @@ public class JG_REEL_0_6 : MonoBehaviour
         else
         if (Reel.x[0, 6] >= 72 && Reel.x[0, 6] < 192)
         { 
-            // The entering length is x minus 72. For example, x = 150 gives Upsize 78.
-            Reel.Upsize[0, 6] = Reel.x[0, 6] - 72;
+            // The entering length is x minus 64. For example, x = 150 gives Upsize 86.
+            Reel.Upsize[0, 6] = Reel.x[0, 6] - 64;
             Reel.Upscale[0, 6] = Reel.Upsize[0, 6] / 128;
             // The centre moves forward by half of the part not yet shown.
             Reel.Upsize2[0, 6] = Reel.x[0, 6] - -(128 * ((1 - Reel.Upscale[0, 6]) / 2));

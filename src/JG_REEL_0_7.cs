@@ -31,8 +31,8 @@ public class JG_REEL_0_7 : MonoBehaviour
         else
         if (Reel.x[0, 7] >= 72 && Reel.x[0, 7] < 192)
         { 
-            // The grown length is x minus 72. For example, x = 120 gives Upsize 48.
-            Reel.Upsize[0, 7] = Reel.x[0, 7] - 72;
+            // The grown length is x minus 64. For example, x = 120 gives Upsize 56.
+            Reel.Upsize[0, 7] = Reel.x[0, 7] - 64;
             Reel.Upscale[0, 7] = Reel.Upsize[0, 7] / 128;
             // Minus a negative pushes the centre ahead by half of the hidden remainder.
             Reel.Upsize2[0, 7] = Reel.x[0, 7] - -(128 * ((1 - Reel.Upscale[0, 7]) / 2));

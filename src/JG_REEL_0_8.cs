@@ -31,8 +31,8 @@ public class JG_REEL_0_8 : MonoBehaviour
         else
         if (Reel.x[0, 8] >= 72 && Reel.x[0, 8] < 192)
         { 
-            // The growing length counts from 72. For example, x = 180 gives Upsize 108.
-            Reel.Upsize[0, 8] = Reel.x[0, 8] - 72;
+            // The growing length counts from 64. For example, x = 180 gives Upsize 116.
+            Reel.Upsize[0, 8] = Reel.x[0, 8] - 64;
             Reel.Upscale[0, 8] = Reel.Upsize[0, 8] / 128;
             // Half of the missing length is added, so the visible part hugs the window edge.
             Reel.Upsize2[0, 8] = Reel.x[0, 8] - -(128 * ((1 - Reel.Upscale[0, 8]) / 2));

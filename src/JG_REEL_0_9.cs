@@ -31,8 +31,8 @@ public class JG_REEL_0_9 : MonoBehaviour
         else
         if (Reel.x[0, 9] >= 72 && Reel.x[0, 9] < 192)
         { 
-            // The entering length is x minus 72. For example, x = 90 gives Upsize 18.
-            Reel.Upsize[0, 9] = Reel.x[0, 9] - 72;
+            // The entering length is x minus 64. For example, x = 90 gives Upsize 26.
+            Reel.Upsize[0, 9] = Reel.x[0, 9] - 64;
             Reel.Upscale[0, 9] = Reel.Upsize[0, 9] / 128;
             // The centre shifts forward by half of the unshown length.
             Reel.Upsize2[0, 9] = Reel.x[0, 9] - -(128 * ((1 - Reel.Upscale[0, 9]) / 2));

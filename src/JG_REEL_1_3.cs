@@ -32,9 +32,9 @@ public class JG_REEL_1_3 : MonoBehaviour
         }
         if (Reel.x[1, 3] >= 72.0f && Reel.x[1, 3] < 192.0f)
         {
-            // Upsize grows from 0 at x=72 to just under 120 before x=192. Example: x=136 gives
-            // Upsize 64, Upscale 0.5, and Upsize2 136+32=168.
-            Reel.Upsize[1, 3] = Reel.x[1, 3] - 72.0f;
+            // Upsize grows from 8 at x=72 to just under 128 before x=192. Example: x=128 gives
+            // Upsize 64, Upscale 0.5, and Upsize2 128+32=160.
+            Reel.Upsize[1, 3] = Reel.x[1, 3] - 64.0f;
             Reel.Upscale[1, 3] = Reel.Upsize[1, 3] / 128.0f;
             // The centre is pushed right by half the missing height. This keeps the right edge
             // where a full symbol's would be.

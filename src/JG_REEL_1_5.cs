@@ -27,12 +27,12 @@ public class JG_REEL_1_5 : MonoBehaviour
         }
         else if (Reel.x[1, 5] >= 72 && Reel.x[1, 5] < 192)
         {
-            // Entering band: the visible height grows from 0 to 128 over 120 units of x. At x=136,
-            // Upsize=64, Upscale=0.5 and Upsize2=136+32=168.
-            Reel.Upsize[1, 5] = Reel.x[1, 5] - 72f;
+            // Entering band: the visible height grows from 8 to 128 over 120 units of x. At x=128,
+            // Upsize=64, Upscale=0.5 and Upsize2=128+32=160.
+            Reel.Upsize[1, 5] = Reel.x[1, 5] - 64f;
             Reel.Upscale[1, 5] = Reel.Upsize[1, 5] / 128f;
             // Subtracting a negative pushes the centre forward by half the cropped height. At x=72
-            // this gives 72+64=136, and near 192 it meets x, so the position stays continuous.
+            // this gives 72+60=132, and near 192 it meets x, so the position stays continuous.
             Reel.Upsize2[1, 5] = Reel.x[1, 5] - -(128f * ((1f - Reel.Upscale[1, 5]) / 2f));
             transform.localScale = new Vector3(128, Reel.Upsize[1, 5], 1);
             GetComponent<Renderer>().material.mainTextureScale = new Vector2(1f, Reel.Upscale[1, 5]);

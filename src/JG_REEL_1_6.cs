@@ -27,9 +27,9 @@ public class JG_REEL_1_6 : MonoBehaviour
         }
         else if (Reel.x[1, 6] >= 72 && Reel.x[1, 6] < 192)
         {
-            // Entering band worked numbers: at x=100, Upsize=28 and Upscale=0.21875. Upsize2 = 100
-            // + 128·(0.78125/2) = 150.
-            Reel.Upsize[1, 6] = Reel.x[1, 6] - 72f;
+            // Entering band worked numbers: at x=100, Upsize=36 and Upscale=0.28125. Upsize2 = 100
+            // + 128·(0.71875/2) = 146.
+            Reel.Upsize[1, 6] = Reel.x[1, 6] - 64f;
             Reel.Upscale[1, 6] = Reel.Upsize[1, 6] / 128f;
             // The centre is shifted forward so the cropped quad meets the full-size one at x=192
             // with no jump.

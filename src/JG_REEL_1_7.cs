@@ -25,11 +25,11 @@ public class JG_REEL_1_7 : MonoBehaviour
         }
         else if (Reel.x[1, 7] >= 72 && Reel.x[1, 7] < 192)
         {
-            // The cell grows over 120 units of x but reaches only 120 of 128 in height. At x=192 -
-            // ε the scale is just under 0.9375 before it jumps to full size.
-            Reel.Upsize[1, 7] = Reel.x[1, 7] - 72f;
+            // The cell grows over 120 units of x and reaches 128 in height. At x=192 - ε the
+            // scale is just under 1, so it meets full size with no jump.
+            Reel.Upsize[1, 7] = Reel.x[1, 7] - 64f;
             Reel.Upscale[1, 7] = Reel.Upsize[1, 7] / 128f;
-            // At x=72 the centre sits at 136, which is half the full height ahead of x.
+            // At x=72 the centre sits at 132, 60 ahead of x.
             Reel.Upsize2[1, 7] = Reel.x[1, 7] - -(128f * ((1f - Reel.Upscale[1, 7]) / 2f));
             transform.localScale = new Vector3(128, Reel.Upsize[1, 7], 1);
             GetComponent<Renderer>().material.mainTextureScale = new Vector2(1f, Reel.Upscale[1, 7]);

@@ -25,9 +25,9 @@ public class JG_REEL_1_8 : MonoBehaviour
         }
         else if (Reel.x[1, 8] >= 72 && Reel.x[1, 8] < 192)
         {
-            // Example: x=160 gives Upsize=88, Upscale=0.6875 and Upsize2 = 160 + 20 = 180. These
+            // Example: x=160 gives Upsize=96, Upscale=0.75 and Upsize2 = 160 + 16 = 176. These
             // values are also written back to the shared Reel arrays.
-            Reel.Upsize[1, 8] = Reel.x[1, 8] - 72f;
+            Reel.Upsize[1, 8] = Reel.x[1, 8] - 64f;
             Reel.Upscale[1, 8] = Reel.Upsize[1, 8] / 128f;
             // The forward shift by half the cut-off height stops the cell jumping at the 72 and
             // 192 edges.

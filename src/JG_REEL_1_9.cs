@@ -26,8 +26,8 @@ public class JG_REEL_1_9 : MonoBehaviour
         }
         else if (Reel.x[1, 9] >= 72 && Reel.x[1, 9] < 192)
         {
-            // Example: x=120 gives Upsize=48, Upscale=0.375 and Upsize2 = 120 + 40 = 160.
-            Reel.Upsize[1, 9] = Reel.x[1, 9] - 72f;
+            // Example: x=120 gives Upsize=56, Upscale=0.4375 and Upsize2 = 120 + 36 = 156.
+            Reel.Upsize[1, 9] = Reel.x[1, 9] - 64f;
             Reel.Upscale[1, 9] = Reel.Upsize[1, 9] / 128f;
             // The double minus adds the half-gap, keeping the quad's edge steady as it grows.
             Reel.Upsize2[1, 9] = Reel.x[1, 9] - -(128f * ((1f - Reel.Upscale[1, 9]) / 2f));

@@ -25,9 +25,9 @@ public class JG_REEL_2_0 : MonoBehaviour
         }
         else if (Reel.x[2, 0] >= 72 && Reel.x[2, 0] < 192)
         {
-            // Example: x=180 gives Upsize=108, Upscale=0.84375 and Upsize2 = 180 + 10 = 190, close
+            // Example: x=180 gives Upsize=116, Upscale=0.90625 and Upsize2 = 180 + 6 = 186, close
             // to the full-size start at 192.
-            Reel.Upsize[2, 0] = Reel.x[2, 0] - 72f;
+            Reel.Upsize[2, 0] = Reel.x[2, 0] - 64f;
             Reel.Upscale[2, 0] = Reel.Upsize[2, 0] / 128f;
             // The centre is pushed ahead by half the missing height so the growing cell stays
             // anchored.

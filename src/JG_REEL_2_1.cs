@@ -35,9 +35,9 @@ public class JG_REEL_2_1 : MonoBehaviour
 
         else if (Reel.x[2, 1] >= 72 && Reel.x[2, 1] < 192)
         {
-            // Visible height grows with distance past the 72 edge. For example, x = 136 gives a
+            // Visible height grows with distance past the 64 edge. For example, x = 128 gives a
             // height of 64.
-            Reel.Upsize[2, 1] = Reel.x[2, 1] - 72;
+            Reel.Upsize[2, 1] = Reel.x[2, 1] - 64;
             Reel.Upscale[2, 1] = Reel.Upsize[2, 1] / 128;
             // Subtracting a negative adds half the missing height back, which shifts the centre so
             // the cell stays flush with the edge.

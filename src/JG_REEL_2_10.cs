@@ -32,9 +32,9 @@ public class JG_REEL_2_10 : MonoBehaviour
 
         else if (Reel.x[2, 10] >= 72 && Reel.x[2, 10] < 192)
         {
-            // Height is x minus 72, so x = 100 gives a height of 28, reaching 120 just before the
-            // band ends at 192.
-            Reel.Upsize[2, 10] = Reel.x[2, 10] - 72;
+            // Height is x minus 64, so x = 100 gives a height of 36, reaching 128 as the band
+            // ends at 192.
+            Reel.Upsize[2, 10] = Reel.x[2, 10] - 64;
             Reel.Upscale[2, 10] = Reel.Upsize[2, 10] / 128;
             // The offset is added, not subtracted, which keeps the cell's leading edge fixed while
             // it grows.

@@ -31,8 +31,8 @@ public class JG_REEL_2_2 : MonoBehaviour
 
         else if (Reel.x[2, 2] >= 72 && Reel.x[2, 2] < 192)
         {
-            // Growing height is x minus 72. For example, x = 150 gives a height of 78.
-            Reel.Upsize[2, 2] = Reel.x[2, 2] - 72;
+            // Growing height is x minus 64. For example, x = 150 gives a height of 86.
+            Reel.Upsize[2, 2] = Reel.x[2, 2] - 64;
             Reel.Upscale[2, 2] = Reel.Upsize[2, 2] / 128;
             // Half the missing height is added to x to recentre the shortened cell against the
             // edge.

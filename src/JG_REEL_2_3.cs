@@ -30,8 +30,8 @@ public class JG_REEL_2_3 : MonoBehaviour
 
         else if (Reel.x[2, 3] >= 72 && Reel.x[2, 3] < 192)
         {
-            // Height grows linearly from 0 at x = 72. For example, x = 120 gives a height of 48.
-            Reel.Upsize[2, 3] = Reel.x[2, 3] - 72;
+            // Height grows linearly from 8 at x = 72. For example, x = 120 gives a height of 56.
+            Reel.Upsize[2, 3] = Reel.x[2, 3] - 64;
             Reel.Upscale[2, 3] = Reel.Upsize[2, 3] / 128;
             // Adding half the missing height shifts the centre to hold the cell flush with the
             // edge.

@@ -32,8 +32,8 @@ public class JG_REEL_2_4 : MonoBehaviour
 
         else if (Reel.x[2, 4] >= 72 && Reel.x[2, 4] < 192)
         {
-            // Height is x minus 72. For example, x = 180 gives a height of 108.
-            Reel.Upsize[2, 4] = Reel.x[2, 4] - 72;
+            // Height is x minus 64. For example, x = 180 gives a height of 116.
+            Reel.Upsize[2, 4] = Reel.x[2, 4] - 64;
             Reel.Upscale[2, 4] = Reel.Upsize[2, 4] / 128;
             // Half the unused height is added to x so the grown part hugs the window edge.
             Reel.Upsize2[2, 4] = Reel.x[2, 4] - -(128 * ((1 - Reel.Upscale[2, 4]) / 2));

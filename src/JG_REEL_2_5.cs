@@ -31,8 +31,8 @@ public class JG_REEL_2_5 : MonoBehaviour
 
         else if (Reel.x[2, 5] >= 72 && Reel.x[2, 5] < 192)
         {
-            // Height counts up from 72. For example, x = 168 gives a height of 96.
-            Reel.Upsize[2, 5] = Reel.x[2, 5] - 72;
+            // Height counts up from 64. For example, x = 168 gives a height of 104.
+            Reel.Upsize[2, 5] = Reel.x[2, 5] - 64;
             Reel.Upscale[2, 5] = Reel.Upsize[2, 5] / 128;
             // The position is shifted forward by half the missing height to keep the edge aligned.
             Reel.Upsize2[2, 5] = Reel.x[2, 5] - -(128 * ((1 - Reel.Upscale[2, 5]) / 2));

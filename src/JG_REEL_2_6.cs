@@ -29,9 +29,9 @@ public class JG_REEL_2_6 : MonoBehaviour
 
         else if (Reel.x[2, 6] >= 72 && Reel.x[2, 6] < 192)
         {
-            // Entering band. For x = 136: Upsize = 64, Upscale = 0.5, Upsize2 = 136 + 128 * 0.25 =
-            // 168. At x = 72 the height is 0.
-            Reel.Upsize[2, 6] = Reel.x[2, 6] - 72;
+            // Entering band. For x = 128: Upsize = 64, Upscale = 0.5, Upsize2 = 128 + 128 * 0.25 =
+            // 160. At x = 72 the height is 8.
+            Reel.Upsize[2, 6] = Reel.x[2, 6] - 64;
             Reel.Upscale[2, 6] = Reel.Upsize[2, 6] / 128;
             Reel.Upsize2[2, 6] = Reel.x[2, 6] - -(128 * ((1 - Reel.Upscale[2, 6]) / 2));
 

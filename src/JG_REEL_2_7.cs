@@ -27,9 +27,9 @@ public class JG_REEL_2_7 : MonoBehaviour
 
         else if (Reel.x[2, 7] >= 72 && Reel.x[2, 7] < 192)
         {
-            // For x = 136: Upsize = 64, Upscale = 0.5, Upsize2 = 136 + 32 = 168. The shortened
+            // For x = 128: Upsize = 64, Upscale = 0.5, Upsize2 = 128 + 32 = 160. The shortened
             // quad is pushed forward by half the missing height.
-            Reel.Upsize[2, 7] = Reel.x[2, 7] - 72;
+            Reel.Upsize[2, 7] = Reel.x[2, 7] - 64;
             Reel.Upscale[2, 7] = Reel.Upsize[2, 7] / 128;
             Reel.Upsize2[2, 7] = Reel.x[2, 7] - -(128 * ((1 - Reel.Upscale[2, 7]) / 2));
 

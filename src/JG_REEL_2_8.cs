@@ -29,9 +29,9 @@ public class JG_REEL_2_8 : MonoBehaviour
 
         else if (Reel.x[2, 8] >= 72 && Reel.x[2, 8] < 192)
         {
-            // Height grows from 0 at x = 72 to 120 just before 192. Example: x = 136 gives Upsize
-            // 64, Upscale 0.5, Upsize2 168.
-            Reel.Upsize[2, 8] = Reel.x[2, 8] - 72;
+            // Height grows from 8 at x = 72 to 128 at 192. Example: x = 128 gives Upsize 64,
+            // Upscale 0.5, Upsize2 160.
+            Reel.Upsize[2, 8] = Reel.x[2, 8] - 64;
             Reel.Upscale[2, 8] = Reel.Upsize[2, 8] / 128;
             Reel.Upsize2[2, 8] = Reel.x[2, 8] - -(128 * ((1 - Reel.Upscale[2, 8]) / 2));
 

@@ -27,9 +27,9 @@ public class JG_REEL_2_9 : MonoBehaviour
 
         else if (Reel.x[2, 9] >= 72 && Reel.x[2, 9] < 192)
         {
-            // Entering: the height equals the distance past 72 and the texture is cropped to
-            // match. Example: x = 136 gives Upsize 64, Upscale 0.5, Upsize2 = 136 + 32 = 168.
-            Reel.Upsize[2, 9] = Reel.x[2, 9] - 72;
+            // Entering: the height equals the distance past 64 and the texture is cropped to
+            // match. Example: x = 128 gives Upsize 64, Upscale 0.5, Upsize2 = 128 + 32 = 160.
+            Reel.Upsize[2, 9] = Reel.x[2, 9] - 64;
             Reel.Upscale[2, 9] = Reel.Upsize[2, 9] / 128;
             Reel.Upsize2[2, 9] = Reel.x[2, 9] - -(128 * ((1 - Reel.Upscale[2, 9]) / 2));
 

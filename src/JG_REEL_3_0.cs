@@ -27,9 +27,9 @@ public class JG_REEL_3_0 : MonoBehaviour
 
         else if (Reel.x[3, 0] >= 72 && Reel.x[3, 0] < 192)
         {
-            // Example: x = 136 gives Upsize 64, Upscale 0.5, Upsize2 = 136 + 128 * 0.25 = 168. The
+            // Example: x = 128 gives Upsize 64, Upscale 0.5, Upsize2 = 128 + 128 * 0.25 = 160. The
             // centre moves forward as the visible part grows.
-            Reel.Upsize[3, 0] = Reel.x[3, 0] - 72;
+            Reel.Upsize[3, 0] = Reel.x[3, 0] - 64;
             Reel.Upscale[3, 0] = Reel.Upsize[3, 0] / 128;
             Reel.Upsize2[3, 0] = Reel.x[3, 0] - -(128 * ((1 - Reel.Upscale[3, 0]) / 2));
 

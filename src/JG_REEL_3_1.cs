@@ -28,9 +28,9 @@ public class JG_REEL_3_1 : MonoBehaviour
 
         else if (Reel.x[3, 1] >= 72 && Reel.x[3, 1] < 192)
         {
-            // Example: x = 136 gives Upsize 64, Upscale 0.5, Upsize2 168. At x = 72 the height is
-            // 0.
-            Reel.Upsize[3, 1] = Reel.x[3, 1] - 72;
+            // Example: x = 128 gives Upsize 64, Upscale 0.5, Upsize2 160. At x = 72 the height is
+            // 8.
+            Reel.Upsize[3, 1] = Reel.x[3, 1] - 64;
             Reel.Upscale[3, 1] = Reel.Upsize[3, 1] / 128;
             Reel.Upsize2[3, 1] = Reel.x[3, 1] - -(128 * ((1 - Reel.Upscale[3, 1]) / 2));
 

@@ -31,11 +31,11 @@ public class JG_REEL_3_10 : MonoBehaviour
         }
         else if (Reel.x[3, 10] >= 72f && Reel.x[3, 10] < 192f)
         {
-            Reel.Upsize[3, 10] = Reel.x[3, 10] - 72;
+            Reel.Upsize[3, 10] = Reel.x[3, 10] - 64;
             Reel.Upscale[3, 10] = Reel.Upsize[3, 10] / 128;
             // Subtracting a negated term moves the centre right by half the missing height, which
-            // keeps the symbol's leading edge pinned. For x = 136: Upsize 64, Upscale 0.5, centre
-            // at 136 + 32 = 168.
+            // keeps the symbol's leading edge pinned. For x = 128: Upsize 64, Upscale 0.5, centre
+            // at 128 + 32 = 160.
             Reel.Upsize2[3, 10] = Reel.x[3, 10] - -(128 * ((1 - Reel.Upscale[3, 10]) / 2));
             transform.localScale = new Vector3(128, Reel.Upsize[3, 10], 1);
             // Only the first Upscale fraction of the texture (from v = 0) is sampled, so the

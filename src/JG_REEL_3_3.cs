@@ -31,10 +31,10 @@ public class JG_REEL_3_3 : MonoBehaviour
         }
         else if (Reel.x[3, 3] >= 72f && Reel.x[3, 3] < 192f)
         {
-            Reel.Upsize[3, 3] = Reel.x[3, 3] - 72;
+            Reel.Upsize[3, 3] = Reel.x[3, 3] - 64;
             Reel.Upscale[3, 3] = Reel.Upsize[3, 3] / 128;
             // Subtracting a negated term moves the centre right by half the missing height, which
-            // keeps the leading edge pinned. For x = 136: Upsize 64, Upscale 0.5, centre at 168.
+            // keeps the leading edge pinned. For x = 128: Upsize 64, Upscale 0.5, centre at 160.
             Reel.Upsize2[3, 3] = Reel.x[3, 3] - -(128 * ((1 - Reel.Upscale[3, 3]) / 2));
             transform.localScale = new Vector3(128, Reel.Upsize[3, 3], 1);
             // Only the first Upscale fraction of the texture (from v = 0) is sampled, so the

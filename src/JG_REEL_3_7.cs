@@ -27,10 +27,10 @@ public class JG_REEL_3_7 : MonoBehaviour
 		}
 		else if (Reel.x[3, 7] >= 72f && Reel.x[3, 7] < 192f)
 		{
-			Reel.Upsize[3, 7] = Reel.x[3, 7] - 72f;
+			Reel.Upsize[3, 7] = Reel.x[3, 7] - 64f;
 			Reel.Upscale[3, 7] = Reel.Upsize[3, 7] / 128f;
-			// Subtracting a negative adds the value. At x=136, Upsize is 64 and Upscale is 0.5, so
-			// the centre moves to 136+32=168 while only the first half of the texture shows.
+			// Subtracting a negative adds the value. At x=128, Upsize is 64 and Upscale is 0.5, so
+			// the centre moves to 128+32=160 while only the first half of the texture shows.
 			Reel.Upsize2[3, 7] = Reel.x[3, 7] - -(128f * ((1f - Reel.Upscale[3, 7]) / 2f));
 			base.transform.localScale = new Vector3(128f, Reel.Upsize[3, 7], 1f);
 			base.GetComponent<Renderer>().material.mainTextureScale = new Vector2(1f, Reel.Upscale[3, 7]);
