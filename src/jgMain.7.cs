@@ -410,8 +410,8 @@ public partial class jgMain : MonoBehaviour {
 
                             Game.Start = true;
                         }
-                        IOKey.Start = true;
                     }
+                    IOKey.Start = true;
                 }
                 else {
                     IOKey.Start = false;

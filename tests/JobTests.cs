@@ -131,9 +131,15 @@ public class JobTests
         Assert.True(Game.Start);
         Assert.Equal(0, Score.Spin);
         Assert.True(ReelData.Sh[3]);
+        Transform[] cells = Enumerable.Range(0, 44).Select(n => GameObject.Find("JG_REEL_" + n / 11 + "_" + n % 11).transform).ToArray();
         for (int i = 0; i < 1000 && Game.Tp != 50; i++)
         {
             PlayerLoop.RunFrame();
+            // A cell scrolling in is cropped at 128, where a full-size cell at 192 begins.
+            foreach (Transform cell in cells.Where(c => c.localScale.y < 128 && c.position.x < 320))
+            {
+                Assert.Equal(128f, cell.position.x - cell.localScale.y / 2);
+            }
         }
         int win = Score.Win;
         Assert.True(win > 0);
@@ -173,6 +179,8 @@ public class JobTests
         Play.ToEndOfSpin();
         Play.Frames(30);
         Assert.Equal(2, Score.Spin);
+        // Auto play turned on while a spin runs goes on from its end.
+        Play.Press(panel.Btn_Start);
         Play.Press(panel.Btn_AutoStart);
         for (int i = 0; i < 6000 && (Score.Spin > 0 || Game.Start); i++)
         {
