@@ -1,6 +1,0 @@
-using UnityEngine;
-
-[RequireComponent(typeof(AudioSource))] 
-public partial class jgMain : MonoBehaviour
-{
-}
