@@ -4,7 +4,7 @@
 public struct Pro
 {
     /// <summary>
-    /// Prize-table indexes run 1 to 53 in descending amount order and repeat s.TDATA_*, so both
+    /// Prize-table indexes run 1 to 53 in descending amount order and repeat Pay.TDATA_*, so both
     /// sets must stay equal. Unlike those constants, these can be reassigned at runtime. No entry
     /// uses 0.
     /// </summary>

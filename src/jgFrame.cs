@@ -6,7 +6,7 @@ public struct jgFrame
     public static float Timer;
 }
 
-internal static class o
+internal static class ReelConst
 {
     public const int JG_MAX = 100;
 
@@ -25,7 +25,7 @@ internal static class o
     // 0 : HIGH / 1 : CENTER / 2 : LOW
     public const int REEL_HIGH = 0;     // 속도 단계
     /// <summary>
-    /// These speed steps repeat r.REEL_HIGH to REEL_LOW; keep both sets equal if either changes.
+    /// These speed steps repeat ReelType.REEL_HIGH to REEL_LOW; keep both sets equal if either changes.
     /// </summary>
     public const int REEL_CENTER = 1;
     public const int REEL_LOW = 2;
@@ -46,7 +46,7 @@ internal static class p
 }
 
 
-internal static class q
+internal static class GameState
 {
 	/// <summary>
 	/// STOP and NOT are both 0. C# rejects duplicate case values, so one switch cannot use both as
@@ -81,7 +81,7 @@ internal static class q
 
 
 // 슬롯 리일 / 판정
-internal static class r
+internal static class ReelType
 { 
 	// 0 : HIGH / 1 : CENTER / 2 : LOW
     public const int REEL_HIGH = 0;     // 속도 단계
@@ -150,9 +150,9 @@ internal static class r
 }
 
 /// <summary>
-/// Payout amounts, named after r's hit kinds.
+/// Payout amounts, named after ReelType's hit kinds.
 /// </summary>
-internal static class s
+internal static class Pay
 {
 	// 0 : 없음
 	public const int NO_HIT = 0; 

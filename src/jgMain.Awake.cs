@@ -451,9 +451,9 @@ public partial class jgMain : MonoBehaviour
 			Pro.Set4=75.0f;
 			Pro.Set_Speed=2;
 			Pro.Set_Intebal=10;
-			// bab runs before ProSave and TableSave, so whatever it prepares is part of the first
+			// TableBuild runs before ProSave and TableSave, so whatever it prepares is part of the first
 			// stored state.
-			bab();
+			TableBuild();
 			Pro.Save=true;
 			ProSave();
 			TableSave();

@@ -8,7 +8,7 @@ public partial class jgMain : MonoBehaviour
     /// and each match fires one animation. Pro.HitStart is set once the sequence has run its
     /// length. This method only reads the counter and never advances or resets it.
     /// </summary>
-    void zw()
+    void HitSequence()
     {
         // Three schedules are chosen here. Pro.DragonStart picks the dragon schedule (EventTp 0 to
         // 2). Otherwise Pro.Event picks either a single-animation schedule or a cumulative one
@@ -328,7 +328,7 @@ public partial class jgMain : MonoBehaviour
     /// when no active object has that name, so a missing or inactive object, or a missing UILabel
     /// child, throws here.
     /// </summary>
-    void zx()
+    void ShowGameTp()
     {
         GameObject mObj = GameObject.Find("GAME_000");
         GameObject mObj2 = GameObject.Find("GAME_001");
@@ -345,7 +345,7 @@ public partial class jgMain : MonoBehaviour
     /// block only while Rich.Start is false. The idle title counter runs only while neither mode is
     /// active.
     /// </summary>
-    void zy()
+    void RichUpdate()
     {
         if (DragonRich.Start == false)
         {

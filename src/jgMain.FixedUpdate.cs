@@ -1045,11 +1045,11 @@ public partial class jgMain : MonoBehaviour
 
                 case 101:
                     {
-                        // bab runs only once Pro.Table has reached Pro.Table_Max. The Pro flags
-                        // are then cleared and saved, whether or not bab ran.
+                        // TableBuild runs only once Pro.Table has reached Pro.Table_Max. The Pro flags
+                        // are then cleared and saved, whether or not TableBuild ran.
                         if (Pro.Table >= Pro.Table_Max)
                         {
-                            bab();
+                            TableBuild();
                         }
                         Pro.Intebal_Ct = 0;
                         Pro.Intebal_Tp = 0;
@@ -1496,11 +1496,11 @@ public partial class jgMain : MonoBehaviour
             {
                 if (Game.Start == false && Score.Spin > 0)
                 {
-                    // The spin is taken off before zz runs and both saves follow, so the stored
+                    // The spin is taken off before SpinStart runs and both saves follow, so the stored
                     // count already shows the spin has been used.
                     Score.Spin--;
 
-                    zz();
+                    SpinStart();
 
                     ProSave();
                     ScoreSave();

@@ -4,7 +4,7 @@ public partial class jgMain : MonoBehaviour
 {
     // 구슬의 갯수에 따라서 랜덤으로 번호 제공 하기
 
-    private int baa(int count, int index) 
+    private int BallRand(int count, int index) 
     {
 
         int data = 0;
@@ -40,67 +40,67 @@ public partial class jgMain : MonoBehaviour
     /// <summary>
     /// Builds the prize table. Each Pro.TDATA_ field is how many balls of that prize the table
     /// holds, and Table_Max is their sum, at most the 6000 entries of Table. A prize's balls are
-    /// spread one to a band by baa; a slot already taken passes the ball on to the next free one.
+    /// spread one to a band by BallRand; a slot already taken passes the ball on to the next free one.
     /// Each slot's Rot is the number of spins that pays for its prize, in the spin unit GameHit
     /// uses. The table then starts again from its first entry.
     /// </summary>
-    private void bab()
+    private void TableBuild()
     {
         int[,] ball =
         {
-            { Pro.TDATA_1000000, s.TDATA_1000000 },
-            { Pro.TDATA_800000, s.TDATA_800000 },
-            { Pro.TDATA_600000, s.TDATA_600000 },
-            { Pro.TDATA_500000, s.TDATA_500000 },
-            { Pro.TDATA_400000, s.TDATA_400000 },
-            { Pro.TDATA_300000, s.TDATA_300000 },
-            { Pro.TDATA_250000, s.TDATA_250000 },
-            { Pro.TDATA_200000, s.TDATA_200000 },
-            { Pro.TDATA_150000, s.TDATA_150000 },
-            { Pro.TDATA_125000, s.TDATA_125000 },
-            { Pro.TDATA_100000, s.TDATA_100000 },
-            { Pro.TDATA_80000, s.TDATA_80000 },
-            { Pro.TDATA_75000, s.TDATA_75000 },
-            { Pro.TDATA_62500, s.TDATA_62500 },
-            { Pro.TDATA_60000, s.TDATA_60000 },
-            { Pro.TDATA_50000, s.TDATA_50000 },
-            { Pro.TDATA_40000, s.TDATA_40000 },
-            { Pro.TDATA_37500, s.TDATA_37500 },
-            { Pro.TDATA_30000, s.TDATA_30000 },
-            { Pro.TDATA_25000, s.TDATA_25000 },
-            { Pro.TDATA_20000, s.TDATA_20000 },
-            { Pro.TDATA_15000, s.TDATA_15000 },
-            { Pro.TDATA_12500, s.TDATA_12500 },
-            { Pro.TDATA_12000, s.TDATA_12000 },
-            { Pro.TDATA_10000, s.TDATA_10000 },
-            { Pro.TDATA_9000, s.TDATA_9000 },
-            { Pro.TDATA_7500, s.TDATA_7500 },
-            { Pro.TDATA_6250, s.TDATA_6250 },
-            { Pro.TDATA_6000, s.TDATA_6000 },
-            { Pro.TDATA_5000, s.TDATA_5000 },
-            { Pro.TDATA_4500, s.TDATA_4500 },
-            { Pro.TDATA_4000, s.TDATA_4000 },
-            { Pro.TDATA_3750, s.TDATA_3750 },
-            { Pro.TDATA_3200, s.TDATA_3200 },
-            { Pro.TDATA_3000, s.TDATA_3000 },
-            { Pro.TDATA_2500, s.TDATA_2500 },
-            { Pro.TDATA_2400, s.TDATA_2400 },
-            { Pro.TDATA_2250, s.TDATA_2250 },
-            { Pro.TDATA_2000, s.TDATA_2000 },
-            { Pro.TDATA_1600, s.TDATA_1600 },
-            { Pro.TDATA_1500, s.TDATA_1500 },
-            { Pro.TDATA_1250, s.TDATA_1250 },
-            { Pro.TDATA_1200, s.TDATA_1200 },
-            { Pro.TDATA_1000, s.TDATA_1000 },
-            { Pro.TDATA_800, s.TDATA_800 },
-            { Pro.TDATA_750, s.TDATA_750 },
-            { Pro.TDATA_600, s.TDATA_600 },
-            { Pro.TDATA_500, s.TDATA_500 },
-            { Pro.TDATA_400, s.TDATA_400 },
-            { Pro.TDATA_300, s.TDATA_300 },
-            { Pro.TDATA_250, s.TDATA_250 },
-            { Pro.TDATA_200, s.TDATA_200 },
-            { Pro.TDATA_100, s.TDATA_100 }
+            { Pro.TDATA_1000000, Pay.TDATA_1000000 },
+            { Pro.TDATA_800000, Pay.TDATA_800000 },
+            { Pro.TDATA_600000, Pay.TDATA_600000 },
+            { Pro.TDATA_500000, Pay.TDATA_500000 },
+            { Pro.TDATA_400000, Pay.TDATA_400000 },
+            { Pro.TDATA_300000, Pay.TDATA_300000 },
+            { Pro.TDATA_250000, Pay.TDATA_250000 },
+            { Pro.TDATA_200000, Pay.TDATA_200000 },
+            { Pro.TDATA_150000, Pay.TDATA_150000 },
+            { Pro.TDATA_125000, Pay.TDATA_125000 },
+            { Pro.TDATA_100000, Pay.TDATA_100000 },
+            { Pro.TDATA_80000, Pay.TDATA_80000 },
+            { Pro.TDATA_75000, Pay.TDATA_75000 },
+            { Pro.TDATA_62500, Pay.TDATA_62500 },
+            { Pro.TDATA_60000, Pay.TDATA_60000 },
+            { Pro.TDATA_50000, Pay.TDATA_50000 },
+            { Pro.TDATA_40000, Pay.TDATA_40000 },
+            { Pro.TDATA_37500, Pay.TDATA_37500 },
+            { Pro.TDATA_30000, Pay.TDATA_30000 },
+            { Pro.TDATA_25000, Pay.TDATA_25000 },
+            { Pro.TDATA_20000, Pay.TDATA_20000 },
+            { Pro.TDATA_15000, Pay.TDATA_15000 },
+            { Pro.TDATA_12500, Pay.TDATA_12500 },
+            { Pro.TDATA_12000, Pay.TDATA_12000 },
+            { Pro.TDATA_10000, Pay.TDATA_10000 },
+            { Pro.TDATA_9000, Pay.TDATA_9000 },
+            { Pro.TDATA_7500, Pay.TDATA_7500 },
+            { Pro.TDATA_6250, Pay.TDATA_6250 },
+            { Pro.TDATA_6000, Pay.TDATA_6000 },
+            { Pro.TDATA_5000, Pay.TDATA_5000 },
+            { Pro.TDATA_4500, Pay.TDATA_4500 },
+            { Pro.TDATA_4000, Pay.TDATA_4000 },
+            { Pro.TDATA_3750, Pay.TDATA_3750 },
+            { Pro.TDATA_3200, Pay.TDATA_3200 },
+            { Pro.TDATA_3000, Pay.TDATA_3000 },
+            { Pro.TDATA_2500, Pay.TDATA_2500 },
+            { Pro.TDATA_2400, Pay.TDATA_2400 },
+            { Pro.TDATA_2250, Pay.TDATA_2250 },
+            { Pro.TDATA_2000, Pay.TDATA_2000 },
+            { Pro.TDATA_1600, Pay.TDATA_1600 },
+            { Pro.TDATA_1500, Pay.TDATA_1500 },
+            { Pro.TDATA_1250, Pay.TDATA_1250 },
+            { Pro.TDATA_1200, Pay.TDATA_1200 },
+            { Pro.TDATA_1000, Pay.TDATA_1000 },
+            { Pro.TDATA_800, Pay.TDATA_800 },
+            { Pro.TDATA_750, Pay.TDATA_750 },
+            { Pro.TDATA_600, Pay.TDATA_600 },
+            { Pro.TDATA_500, Pay.TDATA_500 },
+            { Pro.TDATA_400, Pay.TDATA_400 },
+            { Pro.TDATA_300, Pay.TDATA_300 },
+            { Pro.TDATA_250, Pay.TDATA_250 },
+            { Pro.TDATA_200, Pay.TDATA_200 },
+            { Pro.TDATA_100, Pay.TDATA_100 }
         };
         int i, k, slot;
         int placed = 0;
@@ -118,8 +118,8 @@ public partial class jgMain : MonoBehaviour
         }
         for (i = 0; i < ball.GetLength(0); i++) {
             for (k = 0; k < ball[i, 0] && placed < Pro.Table_Max; k++) {
-                // baa can draw Table_Max itself, which wraps round to the first slot.
-                slot = baa(ball[i, 0], k) % Pro.Table_Max;
+                // BallRand can draw Table_Max itself, which wraps round to the first slot.
+                slot = BallRand(ball[i, 0], k) % Pro.Table_Max;
                 while (Table.Hit[slot] != 0) {
                     slot = (slot + 1) % Pro.Table_Max;
                 }

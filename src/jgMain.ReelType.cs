@@ -1068,15 +1068,15 @@ public partial class jgMain : MonoBehaviour
     /// Starts the test check through jgTest.CheckStart. This class passes no arguments and reads
     /// nothing back.
     /// </summary>
-    private void zu()
+    private void TestCheckStart()
     { 
         jgTest.CheckStart ();
     }
     /// <summary>
-    /// Runs the test check through jgTest.Check. As with zu, no state of this class is passed in or
+    /// Runs the test check through jgTest.Check. As with TestCheckStart, no state of this class is passed in or
     /// updated here.
     /// </summary>
-    private void zv()
+    private void TestCheck()
     {
         jgTest.Check();
     }

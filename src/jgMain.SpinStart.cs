@@ -8,7 +8,7 @@ public partial class jgMain : MonoBehaviour {
     /// applies the outcome for Reel.Type on the column at Reel.Pos, then resets the reel animation
     /// and restarts the start sound.
     /// </summary>
-    void zz()
+    void SpinStart()
     {
         if (Game.Start == false)
         {
@@ -65,7 +65,7 @@ public partial class jgMain : MonoBehaviour {
                 Pro.Mode = false;
                 Pro.Event = false;
 
-                zu();
+                TestCheckStart();
                 Pro.Rnd = IntRand(7, 9);
 
                 Pro.Hit_Intebal = false;
@@ -73,9 +73,9 @@ public partial class jgMain : MonoBehaviour {
                 Pro.Hit = true;
             }
             // This runs the pending hit's interval step on every spin after the one that set
-            // Pro.Hit. On the spin that sets Hit, Hit_Intebal was just cleared to false, so zv()
+            // Pro.Hit. On the spin that sets Hit, Hit_Intebal was just cleared to false, so TestCheck()
             // is not called in the same pass.
-            if (Pro.Hit == true && Pro.Hit_Intebal == true && Pro.HitStart == false) { zv(); }
+            if (Pro.Hit == true && Pro.Hit_Intebal == true && Pro.HitStart == false) { TestCheck(); }
 
             if (Pro.Hit == true && Pro.DragonStart == false) { Title.Timer = 0; Title.Sh = true; }
 
@@ -85,7 +85,7 @@ public partial class jgMain : MonoBehaviour {
             // Entries with Rot of 10 or less never run them.
             if (Pro.Hit == false && Table.Rot[Pro.Table] > 10 && Pro.Rot < Table.Rot[Pro.Table] - 10)
             {
-                if (Game.Test == true) { zy(); }
+                if (Game.Test == true) { RichUpdate(); }
                 else
                 {
                     // Rich and DragonRich are kept mutually exclusive. Rich can only start or tick

@@ -396,8 +396,8 @@ public partial class jgMain : MonoBehaviour {
                     if (!Game.Start) {      
                         if (Score.Spin > 0) {
                             Score.Spin--;
-                            // zz runs after the spin count is decremented and before the saves.
-                            zz();
+                            // SpinStart runs after the spin count is decremented and before the saves.
+                            SpinStart();
 
                             ProSave();
 
@@ -428,7 +428,7 @@ public partial class jgMain : MonoBehaviour {
                 if (!Game.Start) {
                     if (Score.Spin > 0) {
                         Score.Spin--;
-                        zz();
+                        SpinStart();
 
                         ProSave();
 

@@ -3,7 +3,7 @@ using System.Reflection;
 using Xunit;
 
 /// <summary>
-/// The prize table that bab builds from the operator's ball counts.
+/// The prize table that TableBuild builds from the operator's ball counts.
 /// </summary>
 public class PrizeTableTests
 {
@@ -21,13 +21,13 @@ public class PrizeTableTests
         jgMain main = new jgMain();
         Pro.TDATA_1000000 = 2;
         Pro.TDATA_500 = 7;
-        // Over 100 balls baa spreads them over two bands only.
+        // Over 100 balls BallRand spreads them over two bands only.
         Pro.TDATA_100 = 300;
         Pro.Bet = bet;
         Pro.Table = 12;
         Pro.Rot = 5;
 
-        Call(main, "bab");
+        Call(main, "TableBuild");
 
         Assert.Equal(1431 - 1 + 2 - 48 + 7 - 53 + 300, Pro.Table_Max);
         int[] hits = Table.Hit.Take(Pro.Table_Max).ToArray();
@@ -52,7 +52,7 @@ public class PrizeTableTests
         Fresh.Start();
         Pro.TDATA_100 = 7000;
 
-        Call(new jgMain(), "bab");
+        Call(new jgMain(), "TableBuild");
 
         Assert.Equal(6000, Pro.Table_Max);
         Assert.DoesNotContain(0, Table.Hit);

@@ -146,13 +146,13 @@ public class RuleTests
             seen.Add(jgMain.IntRand(3, 7));
             Assert.InRange(jgSystem.IntRand(3, 7), 3, 7);
             Assert.InRange(jgTest.IntRand(3, 7), 3, 7);
-            Assert.InRange((int)Call("baa", 1, 0), 0, 1000);
-            Assert.InRange((int)Call("baa", 4, 0), 0, 250);
-            Assert.InRange((int)Call("baa", 4, 1), 250, 500);
-            Assert.InRange((int)Call("baa", 4, 3), 750, 999);
+            Assert.InRange((int)Call("BallRand", 1, 0), 0, 1000);
+            Assert.InRange((int)Call("BallRand", 4, 0), 0, 250);
+            Assert.InRange((int)Call("BallRand", 4, 1), 250, 500);
+            Assert.InRange((int)Call("BallRand", 4, 3), 750, 999);
             // Over 100 balls there are two bands.
-            Assert.InRange((int)Call("baa", 300, 1), 500, 999);
-            Assert.InRange((int)Call("baa", 300, 2), 0, 500);
+            Assert.InRange((int)Call("BallRand", 300, 1), 500, 999);
+            Assert.InRange((int)Call("BallRand", 300, 2), 0, 500);
         }
 
         Assert.Equal(new[] { 3, 4, 5, 6, 7 }, new SortedSet<int>(seen));
