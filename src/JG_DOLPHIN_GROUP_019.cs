@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class JG_DOLPHIN_GROUP_019 : MonoBehaviour
 {
-    Texture Text;
+    Texture texture;
     
     void FixedUpdate()
     {
@@ -22,10 +22,10 @@ public class JG_DOLPHIN_GROUP_019 : MonoBehaviour
                 }
             }
 
-            Text = jgImage.vgDolphin[DolphinGroup.Ani[19] % 37];
+            texture = jgImage.vgDolphin[DolphinGroup.Ani[19] % 37];
 
-            gameObject.GetComponent<Renderer>().material.mainTexture = Text;
-            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", Text);
+            gameObject.GetComponent<Renderer>().material.mainTexture = texture;
+            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", texture);
 
             gameObject.transform.position = new Vector3(DolphinGroup.x[19], DolphinGroup.y[19], -4);
             gameObject.transform.localScale = new Vector3(256, 150, 1);

@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class JG_FISH_GROUP_003 : MonoBehaviour
 {
-    Texture Text;
+    Texture tx;
 
     void FixedUpdate()
     {
@@ -23,10 +23,10 @@ public class JG_FISH_GROUP_003 : MonoBehaviour
             }
 
             // For non-negative values, the modulos keep the vgFish indices in 0..3 and 0..9.
-            Text = jgImage.vgFish[FishGroup.Tp[3] % 4, FishGroup.Ani[3] % 10];
+            tx = jgImage.vgFish[FishGroup.Tp[3] % 4, FishGroup.Ani[3] % 10];
             
-            gameObject.GetComponent<Renderer>().material.mainTexture = Text;
-            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", Text);
+            gameObject.GetComponent<Renderer>().material.mainTexture = tx;
+            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", tx);
 
             gameObject.transform.localScale = new Vector3(128, 128, 1);
             gameObject.transform.position = new Vector3(FishGroup.x[3], FishGroup.y[3], -4);

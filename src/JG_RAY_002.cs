@@ -5,12 +5,12 @@ using UnityEngine;
 /// within 18 frames.
 /// </summary>
 public class JG_RAY_002 : MonoBehaviour {
-    Texture k; 
+    Texture tx; 
 	void FixedUpdate () {
 		if (RayFish.Sh[2] == true){
-            k = jgImage.vgRay[RayFish.Tp[2] % 3, RayFish.Ani[2] % 18];
-            gameObject.GetComponent<Renderer>().material.mainTexture = k;
-            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", k);
+            tx = jgImage.vgRay[RayFish.Tp[2] % 3, RayFish.Ani[2] % 18];
+            gameObject.GetComponent<Renderer>().material.mainTexture = tx;
+            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", tx);
 			gameObject.transform.localScale = new Vector3(480,480,1);
             gameObject.transform.position = new Vector3(RayFish.x[2], RayFish.y[2], -3);
             GetComponent<Renderer>().material.color = new Color(1, 1, 1, 1);

@@ -4,12 +4,12 @@ using UnityEngine;
 /// Draws ray slot 5. The modulo keeps the texture indices inside the 3 by 18 table.
 /// </summary>
 public class JG_RAY_005 : MonoBehaviour {
-    Texture k; 
+    Texture tx; 
 	void FixedUpdate () {
 		if (RayFish.Sh[5] == true){
-            k = jgImage.vgRay[RayFish.Tp[5] % 3, RayFish.Ani[5] % 18];
-            gameObject.GetComponent<Renderer>().material.mainTexture = k;
-            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", k);
+            tx = jgImage.vgRay[RayFish.Tp[5] % 3, RayFish.Ani[5] % 18];
+            gameObject.GetComponent<Renderer>().material.mainTexture = tx;
+            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", tx);
 			gameObject.transform.localScale = new Vector3(480,480,1);
 			gameObject.transform.position = new Vector3(RayFish.x[5], RayFish.y[5], -3);
 			GetComponent<Renderer>().material.color = new Color(1,1,1,1);

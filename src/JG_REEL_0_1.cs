@@ -5,11 +5,11 @@ using UnityEngine;
   /// 192–448 is full, and 448–576 shrinks.
   /// </summary>
   public class JG_REEL_0_1 : MonoBehaviour {
-    Texture l;
+    Texture symbolTexture;
 	void FixedUpdate () {
-        l = jgImage.vgReel[Reel.Tp[0, 1],0];
-        gameObject.GetComponent<Renderer>().material.mainTexture = l;
-        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", l);
+        symbolTexture = jgImage.vgReel[Reel.Tp[0, 1],0];
+        gameObject.GetComponent<Renderer>().material.mainTexture = symbolTexture;
+        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", symbolTexture);
         // The -90 degree turn makes local y the on-screen axis along x, so the height scale grows
         // along the reel's direction.
         transform.rotation = Quaternion.Euler(new Vector3(0, 0, -90));

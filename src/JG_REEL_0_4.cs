@@ -6,13 +6,13 @@ using UnityEngine;
 /// </summary>
 public class JG_REEL_0_4 : MonoBehaviour
 {
-    Texture l; void FixedUpdate()
+    Texture symbolTexture; void FixedUpdate()
     {
-        l = jgImage.vgReel[Reel.Tp[0, 4], 0];
-            gameObject.GetComponent<Renderer>().material.mainTexture = l;
+        symbolTexture = jgImage.vgReel[Reel.Tp[0, 4], 0];
+            gameObject.GetComponent<Renderer>().material.mainTexture = symbolTexture;
         // Both the main texture and "_Texture2" get the same image, so a shader that samples
         // either slot shows the current symbol.
-        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", l);
+        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", symbolTexture);
 
         // With a -90 degree z rotation, local y lies along world x. That is why the tile's height
         // scale and its texture y-crop act along the reel.

@@ -6,13 +6,13 @@ using UnityEngine;
 /// </summary>
 public class JG_REEL_0_5 : MonoBehaviour
 {
-    Texture l; void FixedUpdate()
+    Texture symbolTexture; void FixedUpdate()
     {
-        l = jgImage.vgReel[Reel.Tp[0, 5], 0];
-            gameObject.GetComponent<Renderer>().material.mainTexture = l;
+        symbolTexture = jgImage.vgReel[Reel.Tp[0, 5], 0];
+            gameObject.GetComponent<Renderer>().material.mainTexture = symbolTexture;
         // The same image goes into both the main texture and "_Texture2", so either shader slot
         // shows the current symbol.
-        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", l);
+        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", symbolTexture);
 
         // After a -90 degree z rotation, local y runs along world x. The y scale and the y texture
         // crop therefore act along the reel.

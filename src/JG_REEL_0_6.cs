@@ -6,13 +6,13 @@ using UnityEngine;
 /// </summary>
 public class JG_REEL_0_6 : MonoBehaviour
 {
-    Texture l; void FixedUpdate()
+    Texture symbolTexture; void FixedUpdate()
     {
-        l = jgImage.vgReel[Reel.Tp[0, 6], 0];
-            gameObject.GetComponent<Renderer>().material.mainTexture = l;
+        symbolTexture = jgImage.vgReel[Reel.Tp[0, 6], 0];
+            gameObject.GetComponent<Renderer>().material.mainTexture = symbolTexture;
         // Setting "_Texture2" as well as the main texture keeps both shader inputs on the same
         // symbol.
-        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", l);
+        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", symbolTexture);
 
         // A -90 degree z rotation turns local y onto world x, so height scale and y cropping
         // follow the reel direction.

@@ -6,13 +6,13 @@ using UnityEngine;
 /// </summary>
 public class JG_REEL_0_7 : MonoBehaviour
 {
-    Texture l; void FixedUpdate()
+    Texture symbolTexture; void FixedUpdate()
     {
-        l = jgImage.vgReel[Reel.Tp[0, 7], 0];
-            gameObject.GetComponent<Renderer>().material.mainTexture = l;
+        symbolTexture = jgImage.vgReel[Reel.Tp[0, 7], 0];
+            gameObject.GetComponent<Renderer>().material.mainTexture = symbolTexture;
         // The main texture and "_Texture2" both receive the symbol, so the shader reads the same
         // image from either.
-        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", l);
+        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", symbolTexture);
 
         // The -90 degree z rotation maps local y to world x. Scaling and cropping in y therefore
         // run along the reel.

@@ -6,13 +6,13 @@ using UnityEngine;
 /// </summary>
 public class JG_REEL_0_8 : MonoBehaviour
 {
-    Texture l; void FixedUpdate()
+    Texture symbolTexture; void FixedUpdate()
     {
-        l = jgImage.vgReel[Reel.Tp[0, 8], 0];
-            gameObject.GetComponent<Renderer>().material.mainTexture = l;
+        symbolTexture = jgImage.vgReel[Reel.Tp[0, 8], 0];
+            gameObject.GetComponent<Renderer>().material.mainTexture = symbolTexture;
         // Both the main texture and "_Texture2" are set so the shader always sees the current
         // symbol.
-        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", l);
+        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", symbolTexture);
 
         // Rotating -90 degrees about z aligns local y with world x, so y scale and y crop work
         // along the reel.

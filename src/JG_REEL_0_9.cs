@@ -6,13 +6,13 @@ using UnityEngine;
 /// </summary>
 public class JG_REEL_0_9 : MonoBehaviour
 {
-    Texture l; void FixedUpdate()
+    Texture symbolTexture; void FixedUpdate()
     {
-        l = jgImage.vgReel[Reel.Tp[0, 9], 0];
-            gameObject.GetComponent<Renderer>().material.mainTexture = l;
+        symbolTexture = jgImage.vgReel[Reel.Tp[0, 9], 0];
+            gameObject.GetComponent<Renderer>().material.mainTexture = symbolTexture;
         // Feeding "_Texture2" the same image as the main texture keeps both shader samples
         // consistent.
-        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", l);
+        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", symbolTexture);
 
         // The -90 degree z rotation puts local y along world x. The y scale and y crop are
         // therefore reel-direction effects.

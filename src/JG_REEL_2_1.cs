@@ -6,17 +6,17 @@ using UnityEngine;
 /// </summary>
 public class JG_REEL_2_1 : MonoBehaviour
 {
-    Texture l;
+    Texture symbolTexture;
     private void FixedUpdate()
     {
 
         // The symbol index Reel.Tp[2, 1] picks the row of jgImage.vgReel, and column 0 is always
         // used.
-        l = jgImage.vgReel[Reel.Tp[2, 1], 0];
-        gameObject.GetComponent<Renderer>().material.mainTexture = l;
+        symbolTexture = jgImage.vgReel[Reel.Tp[2, 1], 0];
+        gameObject.GetComponent<Renderer>().material.mainTexture = symbolTexture;
         // The same texture also goes into the shader's "_Texture2" slot, so both samplers show one
         // symbol.
-        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", l);
+        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", symbolTexture);
         transform.rotation = Quaternion.Euler(new Vector3(0, 0, -90));
 
         // Bands of x: below 72 hidden, 72 up to 192 growing in, 192 to 448 inclusive full size,

@@ -5,15 +5,15 @@ using UnityEngine;
 /// </summary>
 public class JG_REEL_2_10 : MonoBehaviour
 {
-    Texture l;
+    Texture symbolTexture;
     private void FixedUpdate()
     {
 
         // Reel.Tp[2, 10] selects the symbol row of jgImage.vgReel, and column 0 is always used.
-        l = jgImage.vgReel[Reel.Tp[2, 10], 0];
-        gameObject.GetComponent<Renderer>().material.mainTexture = l;
+        symbolTexture = jgImage.vgReel[Reel.Tp[2, 10], 0];
+        gameObject.GetComponent<Renderer>().material.mainTexture = symbolTexture;
         // The shader's second texture slot is fed the same symbol as the main texture.
-        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", l);
+        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", symbolTexture);
         transform.rotation = Quaternion.Euler(new Vector3(0, 0, -90));
 
         // Below 72 the cell is parked at x with a full 128 size but zero alpha, so it is laid out

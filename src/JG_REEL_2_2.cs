@@ -5,14 +5,14 @@ using UnityEngine;
 /// </summary>
 public class JG_REEL_2_2 : MonoBehaviour
 {
-    Texture l;
+    Texture symbolTexture;
     private void FixedUpdate()
     {
 
         // The row of jgImage.vgReel comes from Reel.Tp[2, 2], and only column 0 is read.
-        l = jgImage.vgReel[Reel.Tp[2, 2], 0];
-        gameObject.GetComponent<Renderer>().material.mainTexture = l;
-        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", l);
+        symbolTexture = jgImage.vgReel[Reel.Tp[2, 2], 0];
+        gameObject.GetComponent<Renderer>().material.mainTexture = symbolTexture;
+        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", symbolTexture);
         transform.rotation = Quaternion.Euler(new Vector3(0, 0, -90));
 
         // 72 and 576 are the hidden edges, and 192 to 448 is the band where the cell is fully

@@ -5,14 +5,14 @@ using UnityEngine;
 /// </summary>
 public class JG_REEL_2_3 : MonoBehaviour
 {
-    Texture l;
+    Texture symbolTexture;
     private void FixedUpdate()
     {
 
         // The symbol for this cell is jgImage.vgReel at row Reel.Tp[2, 3], column 0.
-        l = jgImage.vgReel[Reel.Tp[2, 3], 0];
-        gameObject.GetComponent<Renderer>().material.mainTexture = l;
-        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", l);
+        symbolTexture = jgImage.vgReel[Reel.Tp[2, 3], 0];
+        gameObject.GetComponent<Renderer>().material.mainTexture = symbolTexture;
+        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", symbolTexture);
         transform.rotation = Quaternion.Euler(new Vector3(0, 0, -90));
 
         // Outside 72 to 576 the cell keeps full size but alpha 0, so it stays hidden.

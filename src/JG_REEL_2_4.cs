@@ -5,15 +5,15 @@ using UnityEngine;
 /// </summary>
 public class JG_REEL_2_4 : MonoBehaviour
 {
-    Texture l;
+    Texture symbolTexture;
     private void FixedUpdate()
     {
 
         // The row is Reel.Tp[2, 4] and column 0 is fixed, and the texture is reassigned every
         // step.
-        l = jgImage.vgReel[Reel.Tp[2, 4], 0];
-        gameObject.GetComponent<Renderer>().material.mainTexture = l;
-        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", l);
+        symbolTexture = jgImage.vgReel[Reel.Tp[2, 4], 0];
+        gameObject.GetComponent<Renderer>().material.mainTexture = symbolTexture;
+        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", symbolTexture);
         transform.rotation = Quaternion.Euler(new Vector3(0, 0, -90));
 
         // The edge values 72, 192, 448 and 576 mark hidden, grow-in, full, shrink-out and hidden

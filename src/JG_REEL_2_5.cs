@@ -5,15 +5,15 @@ using UnityEngine;
 /// </summary>
 public class JG_REEL_2_5 : MonoBehaviour
 {
-    Texture l;
+    Texture symbolTexture;
     private void FixedUpdate()
     {
 
         // Symbol row Reel.Tp[2, 5] selects the texture from jgImage.vgReel, and only column 0 is
         // used.
-        l = jgImage.vgReel[Reel.Tp[2, 5], 0];
-        gameObject.GetComponent<Renderer>().material.mainTexture = l;
-        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", l);
+        symbolTexture = jgImage.vgReel[Reel.Tp[2, 5], 0];
+        gameObject.GetComponent<Renderer>().material.mainTexture = symbolTexture;
+        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", symbolTexture);
         transform.rotation = Quaternion.Euler(new Vector3(0, 0, -90));
 
         // Values of x under 72 are outside the window, so the cell is drawn fully transparent.

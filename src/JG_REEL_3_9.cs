@@ -6,14 +6,14 @@ using UnityEngine;
 /// </summary>
 public class JG_REEL_3_9 : MonoBehaviour
 {
-	private Texture l;
+	private Texture symbolTexture;
 
 	private void FixedUpdate()
 	{
 		// The symbol index Reel.Tp[3, 9] picks the row of jgImage.vgReel. Only column 0 is used.
-		l = jgImage.vgReel[Reel.Tp[3, 9], 0];
-		base.gameObject.GetComponent<Renderer>().material.mainTexture = l;
-		base.gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", l);
+		symbolTexture = jgImage.vgReel[Reel.Tp[3, 9], 0];
+		base.gameObject.GetComponent<Renderer>().material.mainTexture = symbolTexture;
+		base.gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", symbolTexture);
 		base.transform.rotation = Quaternion.Euler(new Vector3(0f, 0f, -90f));
 		// Before 72 the symbol sits outside the strip, so its alpha is forced to 0 whatever
 		// Reel.Alpha holds.

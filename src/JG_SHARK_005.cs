@@ -5,16 +5,16 @@ using UnityEngine;
 /// </summary>
 public class JG_SHARK_005 : MonoBehaviour
 {
-	private Texture m;
+	private Texture texture;
 
 	private void FixedUpdate()
 	{
 		if (SharkGroup.Sh[5])
 		{
 			// The modulo cycles through 10 frames, so Ani may keep counting up without bounds.
-			m = jgImage.vgShark[0, SharkGroup.Ani[5] % 10];
-			base.gameObject.GetComponent<Renderer>().material.mainTexture = m;
-			base.gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", m);
+			texture = jgImage.vgShark[0, SharkGroup.Ani[5] % 10];
+			base.gameObject.GetComponent<Renderer>().material.mainTexture = texture;
+			base.gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", texture);
 			base.gameObject.transform.localScale = new Vector3(256f, 128f, 1f);
 			base.gameObject.transform.position = new Vector3(SharkGroup.x[5], SharkGroup.y[5], -3f);
 			// When Ch is false, a texture scale of -1 mirrors the sprite horizontally.

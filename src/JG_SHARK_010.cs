@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class JG_SHARK_010 : MonoBehaviour
 {
-    Texture m = null;
+    Texture texture = null;
 
     void FixedUpdate()
     {
@@ -16,11 +16,11 @@ public class JG_SHARK_010 : MonoBehaviour
         {
             // Ani[10] % 10 cycles through ten frames in row 0 of vgShark. Ani must stay
             // non-negative, because C# % keeps the sign and a negative index would throw.
-            m = jgImage.vgShark[0, (SharkGroup.Ani[10] % 10)];
-            gameObject.GetComponent<Renderer>().material.mainTexture = m;
+            texture = jgImage.vgShark[0, (SharkGroup.Ani[10] % 10)];
+            gameObject.GetComponent<Renderer>().material.mainTexture = texture;
             // The same frame also goes into the shader's second texture slot, so both slots always
             // show the same frame.
-            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", m);
+            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", texture);
             gameObject.transform.localScale = new Vector3(256, 128, 1);
             gameObject.transform.position = new Vector3(SharkGroup.x[10], SharkGroup.y[10], -3f);
             // The facing is flipped through UV scale rather than transform scale. A U scale of -1

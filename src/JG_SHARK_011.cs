@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class JG_SHARK_011 : MonoBehaviour
 {
-    Texture m = null;
+    Texture texture = null;
 
     void FixedUpdate()
     {
@@ -14,9 +14,9 @@ public class JG_SHARK_011 : MonoBehaviour
         {
             // Ani[11] % 10 cycles through ten frames in row 0 of vgShark. A negative Ani would
             // give a negative index and throw.
-            m = jgImage.vgShark[0, (SharkGroup.Ani[11] % 10)];
-            gameObject.GetComponent<Renderer>().material.mainTexture = m;
-            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", m);
+            texture = jgImage.vgShark[0, (SharkGroup.Ani[11] % 10)];
+            gameObject.GetComponent<Renderer>().material.mainTexture = texture;
+            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", texture);
             gameObject.transform.localScale = new Vector3(256, 128, 1);
             gameObject.transform.position = new Vector3(SharkGroup.x[11], SharkGroup.y[11], -3f);
             // The facing is flipped through UV scale. A U scale of -1 with offset 0 needs a

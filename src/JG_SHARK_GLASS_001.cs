@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class JG_SHARK_GLASS_001 : MonoBehaviour
 {
-    Texture n = null;
+    Texture texture = null;
 
     void FixedUpdate()
     {
@@ -14,9 +14,9 @@ public class JG_SHARK_GLASS_001 : MonoBehaviour
         {
             // Tp[1] % 10 picks one of ten frames in row 2. Tp must be non-negative, or the index
             // goes negative and throws.
-            n = jgImage.vgShark[2, (SharkGlass.Tp[1] % 10)];
-            gameObject.GetComponent<Renderer>().material.mainTexture = n;
-            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", n);
+            texture = jgImage.vgShark[2, (SharkGlass.Tp[1] % 10)];
+            gameObject.GetComponent<Renderer>().material.mainTexture = texture;
+            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", texture);
             gameObject.transform.localScale = new Vector3(512, 512, 1);
             gameObject.transform.position = new Vector3(SharkGlass.x[1], SharkGlass.y[1], SharkGlass.z[1]);
             GetComponent<Renderer>().material.color = new Color(1, 1, 1, 1);

@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class JG_SHARK_GLASS_002 : MonoBehaviour
 {
-    Texture n = null;
+    Texture texture = null;
 
     void FixedUpdate()
     {
@@ -14,9 +14,9 @@ public class JG_SHARK_GLASS_002 : MonoBehaviour
         {
             // Tp[2] % 10 picks one of ten frames in row 2. Tp must be non-negative, or the index
             // goes negative and throws.
-            n = jgImage.vgShark[2, (SharkGlass.Tp[2] % 10)];
-            gameObject.GetComponent<Renderer>().material.mainTexture = n;
-            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", n);
+            texture = jgImage.vgShark[2, (SharkGlass.Tp[2] % 10)];
+            gameObject.GetComponent<Renderer>().material.mainTexture = texture;
+            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", texture);
             gameObject.transform.localScale = new Vector3(512, 512, 1);
             gameObject.transform.position = new Vector3(SharkGlass.x[2], SharkGlass.y[2], SharkGlass.z[2]);
             GetComponent<Renderer>().material.color = new Color(1, 1, 1, 1);

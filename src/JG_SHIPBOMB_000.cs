@@ -5,24 +5,24 @@ using UnityEngine;
 /// </summary>
 public class JG_SHIPBOMB_000 : MonoBehaviour
 {
-    Texture p = null;
+    Texture texture = null;
 
     public void ChangeTexture(int a)
     {
         // The value of a must be a valid index into vgShipBomb. FixedUpdate passes values from 0
         // to 60.
-        p = jgImage.vgShipBomb[a];
-        gameObject.GetComponent<Renderer>().material.mainTexture = p;
+        texture = jgImage.vgShipBomb[a];
+        gameObject.GetComponent<Renderer>().material.mainTexture = texture;
     }
 
     void FixedUpdate()
     {
         if (ShipBomb.Sh == true)
         {
-            // ChangeTexture must run first because it sets p, which the next line copies into
+            // ChangeTexture must run first because it sets texture, which the next line copies into
             // _Texture2. Ani % 61 cycles through 61 frames.
             ChangeTexture(ShipBomb.Ani % 61);
-            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", p);
+            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", texture);
             gameObject.transform.localScale = new Vector3(768, 768, 1);
             // A depth of -30 keeps the explosion in front of the ship at -4 and the wings at -3.
             gameObject.transform.position = new Vector3(ShipBomb.x[0], ShipBomb.y[0], -30);

@@ -6,24 +6,24 @@ using UnityEngine;
 /// </summary>
 public class JG_SHIPBOMB_002 : MonoBehaviour
 {
-    Texture p = null;
+    Texture texture = null;
 
     public void ChangeTexture(int a)
     {
         // The value of a must be a valid index into vgShipBomb. FixedUpdate passes values from 0
         // to 60.
-        p = jgImage.vgShipBomb[a];
-        gameObject.GetComponent<Renderer>().material.mainTexture = p;
+        texture = jgImage.vgShipBomb[a];
+        gameObject.GetComponent<Renderer>().material.mainTexture = texture;
     }
 
     void FixedUpdate()
     {
         if (ShipBomb.Sh == true)
         {
-            // This must run before _Texture2 is set, because it assigns p. Ani % 61 gives a frame
+            // This must run before _Texture2 is set, because it assigns texture. Ani % 61 gives a frame
             // from 0 to 60.
             ChangeTexture(ShipBomb.Ani % 61);
-            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", p);
+            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", texture);
             gameObject.transform.localScale = new Vector3(768, 768, 1);
             gameObject.transform.position = new Vector3(ShipBomb.x[2], ShipBomb.y[2], -30);
             GetComponent<Renderer>().material.color = new Color(1, 1, 1, 1);

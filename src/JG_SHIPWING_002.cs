@@ -5,16 +5,16 @@ using UnityEngine;
 /// </summary>
 public class JG_SHIPWING_002 : MonoBehaviour
 {
-    Texture p = null;
+    Texture texture = null;
     float reSize = 0;
 
     void FixedUpdate()
     {
         if (Ship.Sh == true)
         {
-            p = jgImage.vgShip[1];
-            gameObject.GetComponent<Renderer>().material.mainTexture = p;
-            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", p);
+            texture = jgImage.vgShip[1];
+            gameObject.GetComponent<Renderer>().material.mainTexture = texture;
+            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", texture);
             // A size at or below zero is clamped to scale 0, which hides the wing while it stays
             // active.
             if (Ship.Size / 2 > 0)

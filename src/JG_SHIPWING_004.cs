@@ -5,33 +5,33 @@ using UnityEngine;
 /// </summary>
 public class JG_SHIPWING_004 : MonoBehaviour
 {
-	private Texture s;
-	private float q;
+	private Texture texture;
+	private float reSize;
 
 	void FixedUpdate()
 	{
 		// Read every physics step, so the wing follows Ship's shared state with no extra signal.
 		if (Ship.Sh)
 		{
-			s = jgImage.vgShip[1];
-			gameObject.GetComponent<Renderer>().material.mainTexture = s;
+			texture = jgImage.vgShip[1];
+			gameObject.GetComponent<Renderer>().material.mainTexture = texture;
 			// The same texture goes to both the main slot and "_Texture2", so the shader draws the
 			// wing frame in both.
-			gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", s);
+			gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", texture);
 
 			// Scale is half the ship size, floored at 0. For example, Size 4 gives a 2x2 wing, and
 			// Size -1 gives 0 instead of a mirrored sprite.
 			if (Ship.Size / 2f > 0f)
 			{
-				q = Ship.Size / 2f;
+				reSize = Ship.Size / 2f;
 			}
 			else
 			{
-				q = 0f;
+				reSize = 0f;
 			}
 
 
-			gameObject.transform.localScale = new Vector3(q, q, 1f);
+			gameObject.transform.localScale = new Vector3(reSize, reSize, 1f);
 
 			// Anchored to ship point 4, offset right by a quarter of Size (Size 4 shifts x by 1).
 			// z = -3 keeps it in front of the sprites at z = 0.

@@ -5,16 +5,16 @@ using UnityEngine;
 /// </summary>
 public class JG_SHIP_004 : MonoBehaviour
 {
-    Texture p = null;
+    Texture texture = null;
     float reSize = 0;
 
     void FixedUpdate()
     {
         if (Ship.Sh == true)
         {
-            p = jgImage.vgShip[0];
-            gameObject.GetComponent<Renderer>().material.mainTexture = p;
-            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", p);
+            texture = jgImage.vgShip[0];
+            gameObject.GetComponent<Renderer>().material.mainTexture = texture;
+            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", texture);
             // A zero or negative Size is clamped to scale 0, which hides the sprite while it stays
             // active.
             if (Ship.Size > 0)

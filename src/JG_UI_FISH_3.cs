@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class JG_UI_FISH_3 : MonoBehaviour
 {
-    Texture t;
+    Texture texture;
     void Awake()
     {
         // Starts swimming downward at a random point, heading -90 with a tilt limit of 10 to 30
@@ -28,10 +28,10 @@ public class JG_UI_FISH_3 : MonoBehaviour
             if (UiFish.Ani[3] > 9) UiFish.Ani[3] = 0;
         }
 
-        t = jgImage.vgUiFish[3, UiFish.Ani[3] % 10];
+        texture = jgImage.vgUiFish[3, UiFish.Ani[3] % 10];
 
-        gameObject.GetComponent<Renderer>().material.mainTexture = t;
-        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", t);
+        gameObject.GetComponent<Renderer>().material.mainTexture = texture;
+        gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", texture);
 
         // Sways the heading 0.2 degrees every second fixed step between bounds around -90, picking
         // a new bound and speed at each turn.

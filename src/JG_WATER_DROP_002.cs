@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class JG_WATER_DROP_002 : MonoBehaviour
 {
-    Texture w;
+    Texture texture;
     /// <summary>
     /// Shows water drop 2 only while WaterDrop.Sh[2] is set, cycling its 16 animation frames once
     /// every five ticks.
@@ -17,10 +17,10 @@ public class JG_WATER_DROP_002 : MonoBehaviour
                 if (WaterDrop.Ani[2] > 15) WaterDrop.Ani[2] = 0;
             }
 
-            w = jgImage.vgWaterDrop[WaterDrop.Ani[2] % 16];
+            texture = jgImage.vgWaterDrop[WaterDrop.Ani[2] % 16];
 
-            gameObject.GetComponent<Renderer>().material.mainTexture = w;
-            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", w);
+            gameObject.GetComponent<Renderer>().material.mainTexture = texture;
+            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", texture);
 
             gameObject.transform.position = new Vector3(WaterDrop.x[2], WaterDrop.y[2], -4f);
             gameObject.transform.localScale = new Vector3(WaterDrop.Size[2], WaterDrop.Size[2], 1);

@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class jgShark_001 : MonoBehaviour
 {
-    Texture o = null;
+    Texture texture = null;
 
     void FixedUpdate()
     {
@@ -14,9 +14,9 @@ public class jgShark_001 : MonoBehaviour
         {
             // Row 1 holds eighteen frames, so Shark.Ani % 18 gives an index from 0 to 17. A
             // negative Ani would throw.
-            o = jgImage.vgShark[1, Shark.Ani % 18];
-            gameObject.GetComponent<Renderer>().material.mainTexture = o;
-            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", o);
+            texture = jgImage.vgShark[1, Shark.Ani % 18];
+            gameObject.GetComponent<Renderer>().material.mainTexture = texture;
+            gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", texture);
             // Unlike the small sharks, facing is flipped with a negative transform X scale, so the
             // UV settings stay untouched.
             if(Shark.Ch == true)

@@ -11,7 +11,7 @@ public class jgVideo_000 : MonoBehaviour
 
     public MediaPlayer myVideo;
     bool u;
-    int v;
+    int videoIndex;
     /// <summary>
     /// Opens the clip chosen by VideoTitle.NewTp; the modulo 3 keeps any index inside the three
     /// entries, e.g. 4 selects the second file.
@@ -21,7 +21,7 @@ public class jgVideo_000 : MonoBehaviour
         VideoTitle.Tp = VideoTitle.NewTp;
         myVideo.m_VideoPath = (MyVideoFiles[VideoTitle.Tp % 3]);
 
-        v = (v + 1) % MyVideoFiles.Length;
+        videoIndex = (videoIndex + 1) % MyVideoFiles.Length;
 
 
 
@@ -29,7 +29,7 @@ public class jgVideo_000 : MonoBehaviour
         if (string.IsNullOrEmpty(myVideo.m_VideoPath))
         {
             myVideo.CloseVideo();
-            v = 0;
+            videoIndex = 0;
         }
         else
         {
