@@ -15,7 +15,7 @@ public partial class jgMain : MonoBehaviour
         {
             switch (Game.Tp)
             {
-                case 1:
+                case GameState.START:
                     {
                         // Each reel whose Sh flag is still true gets its own jqReelMove call on this
                         // pass. Reels are handled one by one, so each can stop at a different time.
@@ -50,12 +50,12 @@ public partial class jgMain : MonoBehaviour
                             // Game.Timer is shared by the states, so it is reset whenever the
                             // state changes.
                             Game.Timer = 0;
-                            Game.Tp = 40;
+                            Game.Tp = GameState.SELECT_START;
                         }
                     }
                     break;
 
-                case 40:
+                case GameState.SELECT_START:
                     {
                         Game.Timer++;
 
@@ -63,12 +63,12 @@ public partial class jgMain : MonoBehaviour
                         if (Game.Timer > 5)
                         {
                             Game.Timer = 0;
-                            Game.Tp = 41;
+                            Game.Tp = GameState.SELECT_0;
                         }
                     }
                     break;
 
-                case 41:
+                case GameState.SELECT_0:
                     {
                         // Reel.Type 0 means there was no hit. That path skips the payout, ranking,
                         // effects and sounds and goes straight to the reset in state 100.
@@ -77,173 +77,172 @@ public partial class jgMain : MonoBehaviour
                             if (Reel.Pos == 1)
                             {
                                 // Position 1 uses the higher table. At every other position each
-                                // type pays half of this, or slightly more than half for types 39
-                                // and 40. Types 1 to 11 set Reel.Side to false, and types 30 to 40
-                                // and 50 set it to true. Any other non-zero type leaves Score.Win
+                                // type pays the S_ amount, half of this. Types 1 to 11 set
+                                // Reel.Side to false, and types 30 to 40 and 50 set it to true. Any other non-zero type leaves Score.Win
                                 // and Reel.Side as they were from the last hit.
                                 switch (Reel.Type)
                                 {
-                                    case 1:
+                                    case ReelType.THREE_JOKER:
                                         {
                                             // Every prize is a base amount times (Game.Fever + 1),
                                             // so fever level 0 pays the base and level 2 pays
                                             // triple. For example, type 1 on position 1 at fever 2
                                             // pays 100000 * 3 = 300000.
-                                            Score.Win = 100000 * (Game.Fever + 1);
+                                            Score.Win = Pay.THREE_JOKER * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 2:
+                                    case ReelType.THREE_BAR3:
                                         {
-                                            Score.Win = 50000 * (Game.Fever + 1);
+                                            Score.Win = Pay.THREE_BAR3 * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 3:
+                                    case ReelType.THREE_BAR2:
                                         {
-                                            Score.Win = 25000 * (Game.Fever + 1);
+                                            Score.Win = Pay.THREE_BAR2 * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 4:
+                                    case ReelType.THREE_BAR1:
                                         {
-                                            Score.Win = 10000 * (Game.Fever + 1);
+                                            Score.Win = Pay.THREE_BAR1 * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 5:
+                                    case ReelType.THREE_SEVEN:
                                         {
-                                            Score.Win = 5000 * (Game.Fever + 1);
+                                            Score.Win = Pay.THREE_SEVEN * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 6:
+                                    case ReelType.THREE_TARGET:
                                         {
-                                            Score.Win = 2500 * (Game.Fever + 1);
+                                            Score.Win = Pay.THREE_TARGET * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 7:
+                                    case ReelType.THREE_STAR:
                                         {
-                                            Score.Win = 1500 * (Game.Fever + 1);
+                                            Score.Win = Pay.THREE_STAR * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 8:
+                                    case ReelType.THREE_BELL:
                                         {
-                                            Score.Win = 1000 * (Game.Fever + 1);
+                                            Score.Win = Pay.THREE_BELL * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 9:
+                                    case ReelType.THREE_FISH:
                                         {
-                                            Score.Win = 500 * (Game.Fever + 1);
+                                            Score.Win = Pay.THREE_FISH * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 10:
+                                    case ReelType.THREE_STARFISH:
                                         {
-                                            Score.Win = 400 * (Game.Fever + 1);
+                                            Score.Win = Pay.THREE_STARFISH * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 11:
+                                    case ReelType.THREE_FISHING:
                                         {
-                                            Score.Win = 200 * (Game.Fever + 1);
+                                            Score.Win = Pay.THREE_FISHING * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 30:
+                                    case ReelType.FOUR_JOKER:
                                         {
-                                            Score.Win = 200000 * (Game.Fever + 1);
+                                            Score.Win = Pay.FOUR_JOKER * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 31:
+                                    case ReelType.FOUR_BAR3:
                                         {
-                                            Score.Win = 100000 * (Game.Fever + 1);
+                                            Score.Win = Pay.FOUR_BAR3 * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 32:
+                                    case ReelType.FOUR_BAR2:
                                         {
-                                            Score.Win = 50000 * (Game.Fever + 1);
+                                            Score.Win = Pay.FOUR_BAR2 * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 33:
+                                    case ReelType.FOUR_BAR1:
                                         {
-                                            Score.Win = 20000 * (Game.Fever + 1);
+                                            Score.Win = Pay.FOUR_BAR1 * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 34:
+                                    case ReelType.FOUR_SEVEN:
                                         {
-                                            Score.Win = 10000 * (Game.Fever + 1);
+                                            Score.Win = Pay.FOUR_SEVEN * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 35:
+                                    case ReelType.FOUR_TARGET:
                                         {
-                                            Score.Win = 5000 * (Game.Fever + 1);
+                                            Score.Win = Pay.FOUR_TARGET * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 36:
+                                    case ReelType.FOUR_STAR:
                                         {
-                                            Score.Win = 3000 * (Game.Fever + 1);
+                                            Score.Win = Pay.FOUR_STAR * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 37:
+                                    case ReelType.FOUR_BELL:
                                         {
-                                            Score.Win = 2000 * (Game.Fever + 1);
+                                            Score.Win = Pay.FOUR_BELL * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 38:
+                                    case ReelType.FOUR_FISH:
                                         {
-                                            Score.Win = 1000 * (Game.Fever + 1);
+                                            Score.Win = Pay.FOUR_FISH * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 39:
+                                    case ReelType.FOUR_STARFISH:
                                         {
-                                            Score.Win = 800 * (Game.Fever + 1);
+                                            Score.Win = Pay.FOUR_STARFISH * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 40:
+                                    case ReelType.FOUR_FISHING:
                                         {
-                                            Score.Win = 400 * (Game.Fever + 1);
+                                            Score.Win = Pay.FOUR_FISHING * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 50:
+                                    case ReelType.BAR_CHANCE:
                                         {
-                                            Score.Win = 3000 * (Game.Fever + 1);
+                                            Score.Win = Pay.BAR_CHANCE * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
@@ -253,163 +252,163 @@ public partial class jgMain : MonoBehaviour
                             {
                                 switch (Reel.Type)
                                 {
-                                    case 1:
+                                    case ReelType.THREE_JOKER:
                                         {
-                                            Score.Win = 50000 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_THREE_JOKER * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 2:
+                                    case ReelType.THREE_BAR3:
                                         {
-                                            Score.Win = 25000 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_THREE_BAR3 * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 3:
+                                    case ReelType.THREE_BAR2:
                                         {
-                                            Score.Win = 12500 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_THREE_BAR2 * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 4:
+                                    case ReelType.THREE_BAR1:
                                         {
-                                            Score.Win = 5000 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_THREE_BAR1 * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 5:
+                                    case ReelType.THREE_SEVEN:
                                         {
-                                            Score.Win = 2500 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_THREE_SEVEN * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 6:
+                                    case ReelType.THREE_TARGET:
                                         {
-                                            Score.Win = 1250 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_THREE_TARGET * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 7:
+                                    case ReelType.THREE_STAR:
                                         {
-                                            Score.Win = 750 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_THREE_STAR * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 8:
+                                    case ReelType.THREE_BELL:
                                         {
-                                            Score.Win = 500 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_THREE_BELL * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 9:
+                                    case ReelType.THREE_FISH:
                                         {
-                                            Score.Win = 250 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_THREE_FISH * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 10:
+                                    case ReelType.THREE_STARFISH:
                                         {
-                                            Score.Win = 200 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_THREE_STARFISH * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 11:
+                                    case ReelType.THREE_FISHING:
                                         {
-                                            Score.Win = 100 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_THREE_FISHING * (Game.Fever + 1);
                                             Reel.Side = false;
                                         }
                                         break;
 
-                                    case 30:
+                                    case ReelType.FOUR_JOKER:
                                         {
-                                            Score.Win = 100000 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_FOUR_JOKER * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 31:
+                                    case ReelType.FOUR_BAR3:
                                         {
-                                            Score.Win = 50000 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_FOUR_BAR3 * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 32:
+                                    case ReelType.FOUR_BAR2:
                                         {
-                                            Score.Win = 25000 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_FOUR_BAR2 * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 33:
+                                    case ReelType.FOUR_BAR1:
                                         {
-                                            Score.Win = 10000 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_FOUR_BAR1 * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 34:
+                                    case ReelType.FOUR_SEVEN:
                                         {
-                                            Score.Win = 5000 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_FOUR_SEVEN * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 35:
+                                    case ReelType.FOUR_TARGET:
                                         {
-                                            Score.Win = 2500 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_FOUR_TARGET * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 36:
+                                    case ReelType.FOUR_STAR:
                                         {
-                                            Score.Win = 1500 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_FOUR_STAR * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 37:
+                                    case ReelType.FOUR_BELL:
                                         {
-                                            Score.Win = 1000 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_FOUR_BELL * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 38:
+                                    case ReelType.FOUR_FISH:
                                         {
-                                            Score.Win = 500 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_FOUR_FISH * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 39:
+                                    case ReelType.FOUR_STARFISH:
                                         {
-                                            Score.Win = 400 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_FOUR_STARFISH * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 40:
+                                    case ReelType.FOUR_FISHING:
                                         {
-                                            Score.Win = 200 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_FOUR_FISHING * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
 
-                                    case 50:
+                                    case ReelType.BAR_CHANCE:
                                         {
-                                            Score.Win = 1500 * (Game.Fever + 1);
+                                            Score.Win = Pay.S_BAR_CHANCE * (Game.Fever + 1);
                                             Reel.Side = true;
                                         }
                                         break;
@@ -524,16 +523,16 @@ public partial class jgMain : MonoBehaviour
                             // Reel.Pos % 3 picks one of three columns. States 50 and 53 use the
                             // same mapping, so a change here must be matched in both places.
                             jqHitLineStart(Reel.Pos % 3);
-                            Game.Tp = 50;
+                            Game.Tp = GameState.HIT_START;
                         }
                         else
                         {
-                            Game.Tp = 100;
+                            Game.Tp = GameState.END;
                         }
                     }
                     break;
 
-                case 50:
+                case GameState.HIT_START:
                     {
                         // The hit effects wait here until HitLine.Sh is false. Only after that are
                         // the non-winning symbols dimmed, so the two visuals do not overlap.
@@ -817,12 +816,12 @@ public partial class jgMain : MonoBehaviour
                             }
 
                             Game.Timer = 0;
-                            Game.Tp = 51;
+                            Game.Tp = GameState.HIT_0;
                         }
                     }
                     break;
 
-                case 51:
+                case GameState.HIT_0:
                     {
                         if (Effect.Sh == true)
                         {
@@ -885,17 +884,17 @@ public partial class jgMain : MonoBehaviour
                             }
 
                             Game.Timer = 0;
-                            Game.Tp = 52;
+                            Game.Tp = GameState.HIT_1;
                         }
                         else
                         {
                             Game.Timer = 0;
-                            Game.Tp = 52;
+                            Game.Tp = GameState.HIT_1;
                         }
                     }
                     break;
 
-                case 52:
+                case GameState.HIT_1:
                     {
                         // This state repeats until Score.Win reaches zero or below; only then does
                         // it clear the win and move on to state 53.
@@ -991,12 +990,12 @@ public partial class jgMain : MonoBehaviour
                         {
                             Game.Timer = 0;
                             Score.Win = 0;
-                            Game.Tp = 53;
+                            Game.Tp = GameState.HIT_2;
                         }
                     }
                     break;
 
-                case 53:
+                case GameState.HIT_2:
                     {
                         // Restores full alpha on all 11 rows of the four columns after the dimming
                         // in state 50. The Reel.Alpha array must be at least [4, 11].
@@ -1012,11 +1011,11 @@ public partial class jgMain : MonoBehaviour
                         jqHitReelStop();
                         jqEffectStop();
 
-                        Game.Tp = 100;
+                        Game.Tp = GameState.END;
                     }
                     break;
 
-                case 100:
+                case GameState.END:
                     {
                         for (int i = 0; i < 11; i++)
                         {
@@ -1034,16 +1033,16 @@ public partial class jgMain : MonoBehaviour
                         // bookkeeping before the game finishes.
                         if (Pro.HitStart == true)
                         {
-                            Game.Tp = 101;
+                            Game.Tp = GameState.END_0;
                         }
                         else
                         {
-                            Game.Tp = 102;
+                            Game.Tp = GameState.END_1;
                         }
                     }
                     break;
 
-                case 101:
+                case GameState.END_0:
                     {
                         // TableBuild runs only once Pro.Table has reached Pro.Table_Max. The Pro flags
                         // are then cleared and saved, whether or not TableBuild ran.
@@ -1059,11 +1058,11 @@ public partial class jgMain : MonoBehaviour
                         TableSave();
                         ProSave();
 
-                        Game.Tp = 102;
+                        Game.Tp = GameState.END_1;
                     }
                     break;
 
-                case 102:
+                case GameState.END_1:
                     {
                         Game.Timer++;
                         // Waits 10 passes before clearing Game.Start. Game.Tp is set to 103 here,
@@ -1075,7 +1074,7 @@ public partial class jgMain : MonoBehaviour
                             
                             Game.Timer = 0;
                             Game.Start = false;
-                            Game.Tp = 103;
+                            Game.Tp = GameState.END_2;
                         }
                     }
                     break;
@@ -1505,7 +1504,7 @@ public partial class jgMain : MonoBehaviour
                     ProSave();
                     ScoreSave();
 
-                    Game.Tp = 1;
+                    Game.Tp = GameState.START;
                     Game.Start = true;
                 }
 

@@ -404,7 +404,7 @@ public partial class jgMain : MonoBehaviour {
                             ScoreSave();
 
                             /////////////////////////
-                            Game.Tp = 1;
+                            Game.Tp = GameState.START;
 
                             /////////////////////////
 
@@ -435,7 +435,7 @@ public partial class jgMain : MonoBehaviour {
                         ScoreSave();
 
                         /////////////////////////
-                        Game.Tp = 1;
+                        Game.Tp = GameState.START;
 
                         /////////////////////////
 
