@@ -40,7 +40,7 @@ public class JG_REEL_0_4 : MonoBehaviour
             GetComponent<Renderer>().material.mainTextureScale = new Vector2(1, Reel.Upscale[0, 4]);
             GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0, 0);
             gameObject.transform.position = new Vector3(Reel.Upsize2[0, 4], -210, -6);
-            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, (float)Reel.Alpha[0, 4] / 255);
+            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, Reel.Alpha[0, 4] / 255);
         }
         else
         if (Reel.x[0, 4] >= 192 && Reel.x[0, 4] <= 448)
@@ -49,7 +49,7 @@ public class JG_REEL_0_4 : MonoBehaviour
             GetComponent<Renderer>().material.mainTextureScale = new Vector2(1, 1);
             GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0, 0);
             gameObject.transform.position = new Vector3(Reel.x[0, 4], -210, -6);
-            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, (float)Reel.Alpha[0, 4] / 255);
+            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, Reel.Alpha[0, 4] / 255);
         }
         else
         if (Reel.x[0, 4] > 448 && Reel.x[0, 4] < 576)
@@ -64,7 +64,7 @@ public class JG_REEL_0_4 : MonoBehaviour
             // part already past the edge.
             GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0, 1 - Reel.Downscale[0, 4]);
             gameObject.transform.position = new Vector3(Reel.Downsize2[0, 4], -210, -6);
-            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, (float)Reel.Alpha[0, 4] / 255);
+            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, Reel.Alpha[0, 4] / 255);
         }
         else
         { 

@@ -42,7 +42,7 @@ public class JG_REEL_0_5 : MonoBehaviour
             GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0, 0);
             gameObject.transform.position = new Vector3(Reel.Upsize2[0, 5], -210, -6);
             // Dividing by 255 maps a 0 to 255 alpha onto Unity's 0 to 1 range.
-            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, (float)Reel.Alpha[0, 5] / 255);
+            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, Reel.Alpha[0, 5] / 255);
         }
         else
         if (Reel.x[0, 5] >= 192 && Reel.x[0, 5] <= 448)
@@ -51,7 +51,7 @@ public class JG_REEL_0_5 : MonoBehaviour
             GetComponent<Renderer>().material.mainTextureScale = new Vector2(1, 1);
             GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0, 0);
             gameObject.transform.position = new Vector3(Reel.x[0, 5], -210, -6);
-            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, (float)Reel.Alpha[0, 5] / 255);
+            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, Reel.Alpha[0, 5] / 255);
         }
         else
         if (Reel.x[0, 5] > 448 && Reel.x[0, 5] < 576)
@@ -66,7 +66,7 @@ public class JG_REEL_0_5 : MonoBehaviour
             // looks cut off at the exit edge.
             GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0, 1 - Reel.Downscale[0, 5]);
             gameObject.transform.position = new Vector3(Reel.Downsize2[0, 5], -210, -6);
-            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, (float)Reel.Alpha[0, 5] / 255);
+            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, Reel.Alpha[0, 5] / 255);
         }
         else
         { 

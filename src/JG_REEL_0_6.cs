@@ -41,7 +41,7 @@ public class JG_REEL_0_6 : MonoBehaviour
             GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0, 0);
             gameObject.transform.position = new Vector3(Reel.Upsize2[0, 6], -210, -6);
             // The fade is the 0 to 255 alpha scaled to 0 to 1.
-            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, (float)Reel.Alpha[0, 6] / 255);
+            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, Reel.Alpha[0, 6] / 255);
         }
         else
         if (Reel.x[0, 6] >= 192 && Reel.x[0, 6] <= 448)
@@ -50,7 +50,7 @@ public class JG_REEL_0_6 : MonoBehaviour
             GetComponent<Renderer>().material.mainTextureScale = new Vector2(1, 1);
             GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0, 0);
             gameObject.transform.position = new Vector3(Reel.x[0, 6], -210, -6);
-            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, (float)Reel.Alpha[0, 6] / 255);
+            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, Reel.Alpha[0, 6] / 255);
         }
         else
         if (Reel.x[0, 6] > 448 && Reel.x[0, 6] < 576)
@@ -64,7 +64,7 @@ public class JG_REEL_0_6 : MonoBehaviour
             // The offset keeps the texture's top portion, matching the shortened quad.
             GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0, 1 - Reel.Downscale[0, 6]);
             gameObject.transform.position = new Vector3(Reel.Downsize2[0, 6], -210, -6);
-            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, (float)Reel.Alpha[0, 6] / 255);
+            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, Reel.Alpha[0, 6] / 255);
         }
         else
         { 

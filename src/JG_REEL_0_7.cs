@@ -41,7 +41,7 @@ public class JG_REEL_0_7 : MonoBehaviour
             GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0, 0);
             gameObject.transform.position = new Vector3(Reel.Upsize2[0, 7], -210, -6);
             // A 0 to 255 alpha is mapped onto 0 to 1.
-            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, (float)Reel.Alpha[0, 7] / 255);
+            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, Reel.Alpha[0, 7] / 255);
         }
         else
         if (Reel.x[0, 7] >= 192 && Reel.x[0, 7] <= 448)
@@ -50,7 +50,7 @@ public class JG_REEL_0_7 : MonoBehaviour
             GetComponent<Renderer>().material.mainTextureScale = new Vector2(1, 1);
             GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0, 0);
             gameObject.transform.position = new Vector3(Reel.x[0, 7], -210, -6);
-            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, (float)Reel.Alpha[0, 7] / 255);
+            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, Reel.Alpha[0, 7] / 255);
         }
         else
         if (Reel.x[0, 7] > 448 && Reel.x[0, 7] < 576)
@@ -64,7 +64,7 @@ public class JG_REEL_0_7 : MonoBehaviour
             // An offset of 1 minus the scale keeps the top slice and drops the part past the edge.
             GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0, 1 - Reel.Downscale[0, 7]);
             gameObject.transform.position = new Vector3(Reel.Downsize2[0, 7], -210, -6);
-            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, (float)Reel.Alpha[0, 7] / 255);
+            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, Reel.Alpha[0, 7] / 255);
         }
         else
         { 

@@ -41,7 +41,7 @@ public class JG_REEL_0_8 : MonoBehaviour
             GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0, 0);
             gameObject.transform.position = new Vector3(Reel.Upsize2[0, 8], -210, -6);
             // The 0 to 255 alpha is divided into Unity's 0 to 1 range.
-            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, (float)Reel.Alpha[0, 8] / 255);
+            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, Reel.Alpha[0, 8] / 255);
         }
         else
         if (Reel.x[0, 8] >= 192 && Reel.x[0, 8] <= 448)
@@ -50,7 +50,7 @@ public class JG_REEL_0_8 : MonoBehaviour
             GetComponent<Renderer>().material.mainTextureScale = new Vector2(1, 1);
             GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0, 0);
             gameObject.transform.position = new Vector3(Reel.x[0, 8], -210, -6);
-            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, (float)Reel.Alpha[0, 8] / 255);
+            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, Reel.Alpha[0, 8] / 255);
         }
         else
         if (Reel.x[0, 8] > 448 && Reel.x[0, 8] < 576)
@@ -64,7 +64,7 @@ public class JG_REEL_0_8 : MonoBehaviour
             // The offset selects the top of the texture for the shortened tile.
             GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0, 1 - Reel.Downscale[0, 8]);
             gameObject.transform.position = new Vector3(Reel.Downsize2[0, 8], -210, -6);
-            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, (float)Reel.Alpha[0, 8] / 255);
+            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, Reel.Alpha[0, 8] / 255);
         }
         else
         { 

@@ -41,7 +41,7 @@ public class JG_REEL_0_9 : MonoBehaviour
             GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0, 0);
             gameObject.transform.position = new Vector3(Reel.Upsize2[0, 9], -210, -6);
             // The fade scales a 0 to 255 alpha to 0 to 1.
-            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, (float)Reel.Alpha[0, 9] / 255);
+            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, Reel.Alpha[0, 9] / 255);
         }
         else
         if (Reel.x[0, 9] >= 192 && Reel.x[0, 9] <= 448)
@@ -50,7 +50,7 @@ public class JG_REEL_0_9 : MonoBehaviour
             GetComponent<Renderer>().material.mainTextureScale = new Vector2(1, 1);
             GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0, 0);
             gameObject.transform.position = new Vector3(Reel.x[0, 9], -210, -6);
-            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, (float)Reel.Alpha[0, 9] / 255);
+            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, Reel.Alpha[0, 9] / 255);
         }
         else
         if (Reel.x[0, 9] > 448 && Reel.x[0, 9] < 576)
@@ -65,7 +65,7 @@ public class JG_REEL_0_9 : MonoBehaviour
             // image.
             GetComponent<Renderer>().material.mainTextureOffset = new Vector2(0, 1 - Reel.Downscale[0, 9]);
             gameObject.transform.position = new Vector3(Reel.Downsize2[0, 9], -210, -6);
-            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, (float)Reel.Alpha[0, 9] / 255);
+            GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, Reel.Alpha[0, 9] / 255);
         }
         else
         { 

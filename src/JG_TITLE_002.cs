@@ -9,7 +9,7 @@ public class JG_TITLE_002 : MonoBehaviour
 			// Follows background row 1 at x 320, depth 9; alpha stays 1, so fading only darkens
 			// RGB.
 			base.gameObject.transform.position = new Vector3(320f, BackGround.y[1], 9f);
-			base.gameObject.GetComponent<Renderer>().material.color = new Color((float)Title.Alpha / 255f, (float)Title.Alpha / 255f, (float)Title.Alpha / 255f, 1f);
+			base.gameObject.GetComponent<Renderer>().material.color = new Color(Title.Alpha / 255f, Title.Alpha / 255f, Title.Alpha / 255f, 1f);
 		}
 		else
 		{

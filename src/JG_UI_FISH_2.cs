@@ -23,7 +23,7 @@ public class JG_UI_FISH_2 : MonoBehaviour
         
         // Advances the ten-frame swim animation once every five ticks of jgFrame.Timer; exact
         // float equality relies on the timer holding whole numbers.
-        if ((float)jgFrame.Timer % 5f == 0f)
+        if (jgFrame.Timer % 5f == 0f)
         {
             UiFish.Ani[2]++;
             if (UiFish.Ani[2] > 9) UiFish.Ani[2] = 0;

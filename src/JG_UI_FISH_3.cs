@@ -22,7 +22,7 @@ public class JG_UI_FISH_3 : MonoBehaviour
     {
         // Advances the ten-frame swim animation once every five ticks of jgFrame.Timer; exact
         // float equality relies on the timer holding whole numbers.
-        if ((float)jgFrame.Timer % 5f == 0f)
+        if (jgFrame.Timer % 5f == 0f)
         {
             UiFish.Ani[3]++;
             if (UiFish.Ani[3] > 9) UiFish.Ani[3] = 0;

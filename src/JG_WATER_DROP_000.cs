@@ -11,7 +11,7 @@ public class JG_WATER_DROP_000 : MonoBehaviour
     {
         if (WaterDrop.Sh[0] == true)
         {
-            if ((float)jgFrame.Timer % 5f == 0f)
+            if (jgFrame.Timer % 5f == 0f)
             {
                 WaterDrop.Ani[0]++;
                 if (WaterDrop.Ani[0] > 15) WaterDrop.Ani[0] = 0;

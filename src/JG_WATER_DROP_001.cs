@@ -11,7 +11,7 @@ public class JG_WATER_DROP_001 : MonoBehaviour
     {
         if (WaterDrop.Sh[1] == true)
         {
-            if ((float)jgFrame.Timer % 5f == 0f)
+            if (jgFrame.Timer % 5f == 0f)
             {
                 WaterDrop.Ani[1]++;
                 if (WaterDrop.Ani[1] > 15) WaterDrop.Ani[1] = 0;

@@ -11,7 +11,7 @@ public class JG_WATER_DROP_002 : MonoBehaviour
     {
         if (WaterDrop.Sh[2] == true)
         {
-            if ((float)jgFrame.Timer % 5f == 0f)
+            if (jgFrame.Timer % 5f == 0f)
             {
                 WaterDrop.Ani[2]++;
                 if (WaterDrop.Ani[2] > 15) WaterDrop.Ani[2] = 0;

@@ -331,11 +331,6 @@ public partial class jgMain : MonoBehaviour
     void ShowGameTp()
     {
         GameObject mObj = GameObject.Find("GAME_000");
-        GameObject mObj2 = GameObject.Find("GAME_001");
-        GameObject mObj3 = GameObject.Find("GAME_002");
-        GameObject mObj4 = GameObject.Find("GAME_003");
-        GameObject mObj5 = GameObject.Find("GAME_004");
-        GameObject mObj6 = GameObject.Find("GAME_005");
         mObj.GetComponentInChildren<UILabel>().text = "GAME TP : " + Game.Tp;
     }
 

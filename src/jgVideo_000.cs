@@ -10,7 +10,6 @@ public class jgVideo_000 : MonoBehaviour
     };
 
     public MediaPlayer myVideo;
-    bool u;
     int videoIndex;
     /// <summary>
     /// Opens the clip chosen by VideoTitle.NewTp; the modulo 3 keeps any index inside the three
