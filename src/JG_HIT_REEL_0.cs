@@ -35,7 +35,7 @@ public class JG_HIT_REEL_0 : MonoBehaviour
 
             // For reel type 50 the symbol comes from row 0 of Reel.Num at the current position;
             // otherwise every column shows HitReel.Tp.
-            if (Reel.Type == 50)
+            if (Reel.Type == ReelType.BAR_CHANCE)
             {
                 switch (Reel.Pos % 3)
                 {

@@ -34,7 +34,7 @@ public class JG_HIT_REEL_1 : MonoBehaviour
 
             // Type 50 takes the symbol from Reel.Num row 1 at Pos % 3; other types use the shared
             // HitReel.Tp.
-            if (Reel.Type == 50)
+            if (Reel.Type == ReelType.BAR_CHANCE)
             {
                 switch (Reel.Pos % 3)
                 {

@@ -33,7 +33,7 @@ public class JG_HIT_REEL_2 : MonoBehaviour
 
             // With type 50, row 2 of Reel.Num picks the symbol by Pos % 3; otherwise HitReel.Tp is
             // shared by all columns.
-            if (Reel.Type == 50)
+            if (Reel.Type == ReelType.BAR_CHANCE)
             {
                 switch (Reel.Pos % 3)
                 {

@@ -43,7 +43,7 @@ public class JG_HIT_REEL_3 : MonoBehaviour
 
 
             // Type 50 reads row 3 of Reel.Num at Pos % 3; all other types show HitReel.Tp.
-            if (Reel.Type == 50)
+            if (Reel.Type == ReelType.BAR_CHANCE)
             {
                 switch (Reel.Pos % 3)
                 {

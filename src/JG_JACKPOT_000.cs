@@ -33,7 +33,7 @@ public class JG_JACKPOT_000 : MonoBehaviour
 
             // For type 50 the symbol comes from Reel.Num row 0; otherwise all jackpot slots share
             // JackpotReel.Tp.
-            if (Reel.Type == 50)
+            if (Reel.Type == ReelType.BAR_CHANCE)
             {
                 switch (Reel.Pos % 3)
                 {

@@ -32,7 +32,7 @@ public class JG_JACKPOT_001 : MonoBehaviour
 
 
             // Type 50 reads Reel.Num row 1 by Pos % 3; other types use the shared JackpotReel.Tp.
-            if (Reel.Type == 50)
+            if (Reel.Type == ReelType.BAR_CHANCE)
             {
                 switch (Reel.Pos % 3)
                 {

@@ -32,7 +32,7 @@ public class JG_JACKPOT_002 : MonoBehaviour
 
 
             // Type 50 uses Reel.Num row 2 at Pos % 3; otherwise the symbol is JackpotReel.Tp.
-            if (Reel.Type == 50)
+            if (Reel.Type == ReelType.BAR_CHANCE)
             {
                 switch (Reel.Pos % 3)
                 {

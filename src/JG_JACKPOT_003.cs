@@ -32,7 +32,7 @@ public class JG_JACKPOT_003 : MonoBehaviour
 
 
             // Type 50 uses Reel.Num row 3 at Pos % 3; other types show JackpotReel.Tp.
-            if (Reel.Type == 50)
+            if (Reel.Type == ReelType.BAR_CHANCE)
             {
                 switch (Reel.Pos % 3)
                 {

@@ -72,7 +72,7 @@ public partial class jgMain : MonoBehaviour
                     {
                         // Reel.Type 0 means there was no hit. That path skips the payout, ranking,
                         // effects and sounds and goes straight to the reset in state 100.
-                        if (Reel.Type != 0)
+                        if (Reel.Type != ReelType.NO_HIT)
                         {
                             if (Reel.Pos == 1)
                             {
@@ -638,7 +638,7 @@ public partial class jgMain : MonoBehaviour
                             // restart it. Types not listed get no effect and no sound.
                             switch (Reel.Type)
                             {
-                                case 2:
+                                case ReelType.THREE_BAR3:
                                     {
                                         jqEffectStart(4);
 
@@ -649,7 +649,7 @@ public partial class jgMain : MonoBehaviour
                                     }
                                     break;
 
-                                case 3:
+                                case ReelType.THREE_BAR2:
                                     {
                                         jqEffectStart(2);
 
@@ -660,7 +660,7 @@ public partial class jgMain : MonoBehaviour
                                     }
                                     break;
 
-                                case 4:
+                                case ReelType.THREE_BAR1:
                                     {
                                         jqEffectStart(7);
 
@@ -671,7 +671,7 @@ public partial class jgMain : MonoBehaviour
                                     }
                                     break;
 
-                                case 5:
+                                case ReelType.THREE_SEVEN:
                                     {
                                         jqEffectStart(1);
 
@@ -682,7 +682,7 @@ public partial class jgMain : MonoBehaviour
                                     }
                                     break;
 
-                                case 6:
+                                case ReelType.THREE_TARGET:
                                     {
                                         jqEffectStart(0);
 
@@ -693,7 +693,7 @@ public partial class jgMain : MonoBehaviour
                                     }
                                     break;
 
-                                case 7:
+                                case ReelType.THREE_STAR:
                                     {
                                         jqEffectStart(5);
 
@@ -704,7 +704,7 @@ public partial class jgMain : MonoBehaviour
                                     }
                                     break;
 
-                                case 8:
+                                case ReelType.THREE_BELL:
                                     {
                                         jqEffectStart(7);
 
@@ -715,7 +715,7 @@ public partial class jgMain : MonoBehaviour
                                     }
                                     break;
 
-                                case 30:
+                                case ReelType.FOUR_JOKER:
                                     {
                                         jqEffectStart(3);
 
@@ -726,7 +726,7 @@ public partial class jgMain : MonoBehaviour
                                     }
                                     break;
 
-                                case 31:
+                                case ReelType.FOUR_BAR3:
                                     {
                                         jqEffectStart(4);
 
@@ -737,7 +737,7 @@ public partial class jgMain : MonoBehaviour
                                     }
                                     break;
 
-                                case 32:
+                                case ReelType.FOUR_BAR2:
                                     {
                                         jqEffectStart(2);
 
@@ -748,7 +748,7 @@ public partial class jgMain : MonoBehaviour
                                     }
                                     break;
 
-                                case 33:
+                                case ReelType.FOUR_BAR1:
                                     {
                                         jqEffectStart(7);
 
@@ -759,7 +759,7 @@ public partial class jgMain : MonoBehaviour
                                     }
                                     break;
 
-                                case 34:
+                                case ReelType.FOUR_SEVEN:
                                     {
                                         jqEffectStart(1);
 
@@ -770,7 +770,7 @@ public partial class jgMain : MonoBehaviour
                                     }
                                     break;
 
-                                case 35:
+                                case ReelType.FOUR_TARGET:
                                     {
                                         jqEffectStart(0);
 
@@ -781,7 +781,7 @@ public partial class jgMain : MonoBehaviour
                                     }
                                     break;
 
-                                case 36:
+                                case ReelType.FOUR_STAR:
                                     {
                                         jqEffectStart(5);
 
@@ -792,7 +792,7 @@ public partial class jgMain : MonoBehaviour
                                     }
                                     break;
 
-                                case 37:
+                                case ReelType.FOUR_BELL:
                                     {
                                         jqEffectStart(7);
 
@@ -803,7 +803,7 @@ public partial class jgMain : MonoBehaviour
                                     }
                                     break;
 
-                                case 50:
+                                case ReelType.BAR_CHANCE:
                                     {
                                         jqEffectStart(6);
 

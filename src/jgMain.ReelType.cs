@@ -35,19 +35,19 @@ public partial class jgMain : MonoBehaviour
         {
             // Outcomes 1, 2 and 3 are fixed, make no second roll and always force position 1. For
             // them the opening 0 or 2 draw has no effect on what is shown.
-            case 1: Reel.Type = 30;
+            case Pay.TDATA_1000000: Reel.Type = ReelType.FOUR_JOKER;
                 Game.Fever = 4;
                 Reel.Pos = 1;
                 break;
-            case 2: Reel.Type = 30;
+            case Pay.TDATA_800000: Reel.Type = ReelType.FOUR_JOKER;
                 Game.Fever = 3;
                 Reel.Pos = 1;
                 break;
-            case 3: Reel.Type = 30;
+            case Pay.TDATA_600000: Reel.Type = ReelType.FOUR_JOKER;
                 Game.Fever = 2;
                 Reel.Pos = 1;
                 break;
-            case 4:
+            case Pay.TDATA_500000:
                 // Every outcome with several entries uses this pattern. It rolls 0 to n-1 with
                 // IntRand, then switches on the roll % n with labels 0 to n-1. The IntRand bound,
                 // the divisor and the label list must change together when an entry is added or
@@ -58,187 +58,187 @@ public partial class jgMain : MonoBehaviour
                 // position 1 with a different Type.
                 switch (GameRand.Data[0] % 2)
                 {
-                    case 0: Reel.Type = 30;
+                    case 0: Reel.Type = ReelType.FOUR_JOKER;
                         Game.Fever = 4;
                         break;
-                    case 1: Reel.Type = 31;
+                    case 1: Reel.Type = ReelType.FOUR_BAR3;
                         Game.Fever = 4;
                         Reel.Pos = 1;
                         break;
                 }
                 break;
-            case 5:
+            case Pay.TDATA_400000:
                 GameRand.Data[0] = IntRand(0, 2);
                 // Two of the three entries give Fever 3 and one gives Fever 1. With evenly spread
                 // rolls, Fever 3 comes up about two times in three for this outcome.
                 switch (GameRand.Data[0] % 3)
                 {
-                    case 0: Reel.Type = 30;
+                    case 0: Reel.Type = ReelType.FOUR_JOKER;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 31;
+                    case 1: Reel.Type = ReelType.FOUR_BAR3;
                         Game.Fever = 3;
                         Reel.Pos = 1;
                         break;
-                    case 2: Reel.Type = 30;
+                    case 2: Reel.Type = ReelType.FOUR_JOKER;
                         Game.Fever = 3;
                         break;
                 }
                 break;
-            case 6:
+            case Pay.TDATA_300000:
                 GameRand.Data[0] = IntRand(0, 1);
                 switch (GameRand.Data[0] % 2)
                 {
-                    case 0: Reel.Type = 31;
+                    case 0: Reel.Type = ReelType.FOUR_BAR3;
                         Game.Fever = 2;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 30;
+                    case 1: Reel.Type = ReelType.FOUR_JOKER;
                         Game.Fever = 2;
                         break;
                 }
                 break;
-            case 7:
+            case Pay.TDATA_250000:
                 GameRand.Data[0] = IntRand(0, 3);
                 switch (GameRand.Data[0] % 4)
                 {
-                    case 0: Reel.Type = 2;
+                    case 0: Reel.Type = ReelType.THREE_BAR3;
                         Game.Fever = 4;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 1;
+                    case 1: Reel.Type = ReelType.THREE_JOKER;
                         Game.Fever = 4;
                         break;
-                    case 2: Reel.Type = 31;
+                    case 2: Reel.Type = ReelType.FOUR_BAR3;
                         Game.Fever = 4;
                         break;
-                    case 3: Reel.Type = 32;
+                    case 3: Reel.Type = ReelType.FOUR_BAR2;
                         Game.Fever = 4;
                         Reel.Pos = 1;
                         break;
                 }
                 break;
-            case 8:
+            case Pay.TDATA_200000:
                 GameRand.Data[0] = IntRand(0, 5);
                 // Worked example: a roll of 4 gives 4 % 6 = 4, which is Type 32 with Fever 3 at
                 // position 1. A roll of 5 gives Type 31 with Fever 3 at whichever of 0 or 2 was
                 // drawn above.
                 switch (GameRand.Data[0] % 6)
                 {
-                    case 0: Reel.Type = 31;
+                    case 0: Reel.Type = ReelType.FOUR_BAR3;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 30;
+                    case 1: Reel.Type = ReelType.FOUR_JOKER;
                         Game.Fever = 1;
                         break;
-                    case 2: Reel.Type = 2;
+                    case 2: Reel.Type = ReelType.THREE_BAR3;
                         Game.Fever = 3;
                         Reel.Pos = 1;
                         break;
                     // This entry sets Fever 0 even though the outcome has entries. So a Fever of 0
                     // after the call does not by itself show that the outcome went unmatched.
-                    case 3: Reel.Type = 30;
+                    case 3: Reel.Type = ReelType.FOUR_JOKER;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 4: Reel.Type = 32;
+                    case 4: Reel.Type = ReelType.FOUR_BAR2;
                         Game.Fever = 3;
                         Reel.Pos = 1;
                         break;
-                    case 5: Reel.Type = 31;
+                    case 5: Reel.Type = ReelType.FOUR_BAR3;
                         Game.Fever = 3;
                         break;
                 }
                 break;
-            case 9:
+            case Pay.TDATA_150000:
                 GameRand.Data[0] = IntRand(0, 2);
                 switch (GameRand.Data[0] % 3)
                 {
-                    case 0: Reel.Type = 2;
+                    case 0: Reel.Type = ReelType.THREE_BAR3;
                         Game.Fever = 2;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 32;
+                    case 1: Reel.Type = ReelType.FOUR_BAR2;
                         Game.Fever = 2;
                         Reel.Pos = 1;
                         break;
-                    case 2: Reel.Type = 31;
+                    case 2: Reel.Type = ReelType.FOUR_BAR3;
                         Game.Fever = 2;
                         break;
                 }
                 break;
-            case 10:
+            case Pay.TDATA_125000:
                 GameRand.Data[0] = IntRand(0, 2);
                 switch (GameRand.Data[0] % 3)
                 {
-                    case 0: Reel.Type = 3;
+                    case 0: Reel.Type = ReelType.THREE_BAR2;
                         Game.Fever = 4;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 2;
+                    case 1: Reel.Type = ReelType.THREE_BAR3;
                         Game.Fever = 4;
                         break;
-                    case 2: Reel.Type = 32;
+                    case 2: Reel.Type = ReelType.FOUR_BAR2;
                         Game.Fever = 4;
                         break;
                 }
                 break;
-            case 11:
+            case Pay.TDATA_100000:
                 GameRand.Data[0] = IntRand(0, 8);
                 switch (GameRand.Data[0] % 9)
                 {
-                    case 0: Reel.Type = 33;
+                    case 0: Reel.Type = ReelType.FOUR_BAR1;
                         Game.Fever = 4;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 31;
+                    case 1: Reel.Type = ReelType.FOUR_BAR3;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 2: Reel.Type = 30;
+                    case 2: Reel.Type = ReelType.FOUR_JOKER;
                         Game.Fever = 0;
                         break;
-                    case 3: Reel.Type = 2;
+                    case 3: Reel.Type = ReelType.THREE_BAR3;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 4: Reel.Type = 32;
+                    case 4: Reel.Type = ReelType.FOUR_BAR2;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 5: Reel.Type = 31;
+                    case 5: Reel.Type = ReelType.FOUR_BAR3;
                         Game.Fever = 1;
                         break;
-                    case 6: Reel.Type = 3;
+                    case 6: Reel.Type = ReelType.THREE_BAR2;
                         Game.Fever = 3;
                         Reel.Pos = 1;
                         break;
-                    case 7: Reel.Type = 32;
+                    case 7: Reel.Type = ReelType.FOUR_BAR2;
                         Game.Fever = 3;
                         break;
-                    case 8: Reel.Type = 2;
+                    case 8: Reel.Type = ReelType.THREE_BAR3;
                         Game.Fever = 3;
                         break;
                 }
                 break;
-            case 12: Reel.Type = 33;
+            case Pay.TDATA_80000: Reel.Type = ReelType.FOUR_BAR1;
                 Game.Fever = 3;
                 Reel.Pos = 1;
                 break;
-            case 13:
+            case Pay.TDATA_75000:
                 GameRand.Data[0] = IntRand(0, 2);
                 switch (GameRand.Data[0] % 3)
                 {
-                    case 0: Reel.Type = 3;
+                    case 0: Reel.Type = ReelType.THREE_BAR2;
                         Game.Fever = 2;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 2;
+                    case 1: Reel.Type = ReelType.THREE_BAR3;
                         Game.Fever = 2;
                         break;
-                    case 2: Reel.Type = 32;
+                    case 2: Reel.Type = ReelType.FOUR_BAR2;
                         Game.Fever = 2;
                         break;
                 }
@@ -246,820 +246,820 @@ public partial class jgMain : MonoBehaviour
             // This fixed outcome does not set Reel.Pos, so the shown position is still the 0 or 2
             // from the opening draw. The same holds for outcomes 18, 28, 33, 38, 50, 51 and 53.
             // Outcomes 12, 15, 34 and 37 are fixed but force position 1.
-            case 14: Reel.Type = 3;
+            case Pay.TDATA_62500: Reel.Type = ReelType.THREE_BAR2;
                 Game.Fever = 4;
                 break;
-            case 15: Reel.Type = 33;
+            case Pay.TDATA_60000: Reel.Type = ReelType.FOUR_BAR1;
                 Game.Fever = 2;
                 Reel.Pos = 1;
                 break;
-            case 16:
+            case Pay.TDATA_50000:
                 GameRand.Data[0] = IntRand(0, 9);
                 // Ten entries spread over Fever 4, 0, 1 and 3. Worked example: a roll of 9 gives 9
                 // % 10 = 9, which is Type 3 with Fever 3 at the 0 or 2 position.
                 switch (GameRand.Data[0] % 10)
                 {
-                    case 0: Reel.Type = 4;
+                    case 0: Reel.Type = ReelType.THREE_BAR1;
                         Game.Fever = 4;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 33;
+                    case 1: Reel.Type = ReelType.FOUR_BAR1;
                         Game.Fever = 4;
                         break;
-                    case 2: Reel.Type = 34;
+                    case 2: Reel.Type = ReelType.FOUR_SEVEN;
                         Game.Fever = 4;
                         Reel.Pos = 1;
                         break;
-                    case 3: Reel.Type = 2;
+                    case 3: Reel.Type = ReelType.THREE_BAR3;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 4: Reel.Type = 32;
+                    case 4: Reel.Type = ReelType.FOUR_BAR2;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 5: Reel.Type = 31;
+                    case 5: Reel.Type = ReelType.FOUR_BAR3;
                         Game.Fever = 0;
                         break;
-                    case 6: Reel.Type = 3;
+                    case 6: Reel.Type = ReelType.THREE_BAR2;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 7: Reel.Type = 2;
+                    case 7: Reel.Type = ReelType.THREE_BAR3;
                         Game.Fever = 1;
                         break;
-                    case 8: Reel.Type = 32;
+                    case 8: Reel.Type = ReelType.FOUR_BAR2;
                         Game.Fever = 1;
                         break;
-                    case 9: Reel.Type = 3;
+                    case 9: Reel.Type = ReelType.THREE_BAR2;
                         Game.Fever = 3;
                         break;
                 }
                 break;
-            case 17:
+            case Pay.TDATA_40000:
                 GameRand.Data[0] = IntRand(0, 3);
                 switch (GameRand.Data[0] % 4)
                 {
-                    case 0: Reel.Type = 33;
+                    case 0: Reel.Type = ReelType.FOUR_BAR1;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 34;
+                    case 1: Reel.Type = ReelType.FOUR_SEVEN;
                         Game.Fever = 3;
                         Reel.Pos = 1;
                         break;
-                    case 2: Reel.Type = 33;
+                    case 2: Reel.Type = ReelType.FOUR_BAR1;
                         Game.Fever = 3;
                         break;
-                    case 3: Reel.Type = 4;
+                    case 3: Reel.Type = ReelType.THREE_BAR1;
                         Game.Fever = 3;
                         Reel.Pos = 1;
                         break;
                 }
                 break;
-            case 18: Reel.Type = 3;
+            case Pay.TDATA_37500: Reel.Type = ReelType.THREE_BAR2;
                 Game.Fever = 2;
                 break;
-            case 19:
+            case Pay.TDATA_30000:
                 GameRand.Data[0] = IntRand(0, 2);
                 switch (GameRand.Data[0] % 3)
                 {
-                    case 0: Reel.Type = 4;
+                    case 0: Reel.Type = ReelType.THREE_BAR1;
                         Game.Fever = 2;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 34;
+                    case 1: Reel.Type = ReelType.FOUR_SEVEN;
                         Game.Fever = 2;
                         Reel.Pos = 1;
                         break;
-                    case 2: Reel.Type = 33;
+                    case 2: Reel.Type = ReelType.FOUR_BAR1;
                         Game.Fever = 2;
                         break;
                 }
                 break;
-            case 20:
+            case Pay.TDATA_25000:
                 GameRand.Data[0] = IntRand(0, 7);
                 switch (GameRand.Data[0] % 8)
                 {
-                    case 0: Reel.Type = 5;
+                    case 0: Reel.Type = ReelType.THREE_SEVEN;
                         Game.Fever = 4;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 4;
+                    case 1: Reel.Type = ReelType.THREE_BAR1;
                         Game.Fever = 4;
                         break;
-                    case 2: Reel.Type = 34;
+                    case 2: Reel.Type = ReelType.FOUR_SEVEN;
                         Game.Fever = 4;
                         break;
-                    case 3: Reel.Type = 35;
+                    case 3: Reel.Type = ReelType.FOUR_TARGET;
                         Game.Fever = 4;
                         Reel.Pos = 1;
                         break;
-                    case 4: Reel.Type = 3;
+                    case 4: Reel.Type = ReelType.THREE_BAR2;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 5: Reel.Type = 2;
+                    case 5: Reel.Type = ReelType.THREE_BAR3;
                         Game.Fever = 0;
                         break;
-                    case 6: Reel.Type = 32;
+                    case 6: Reel.Type = ReelType.FOUR_BAR2;
                         Game.Fever = 0;
                         break;
-                    case 7: Reel.Type = 3;
+                    case 7: Reel.Type = ReelType.THREE_BAR2;
                         Game.Fever = 1;
                         break;
                 }
                 break;
-            case 21:
+            case Pay.TDATA_20000:
                 GameRand.Data[0] = IntRand(0, 7);
                 switch (GameRand.Data[0] % 8)
                 {
-                    case 0: Reel.Type = 33;
+                    case 0: Reel.Type = ReelType.FOUR_BAR1;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 4;
+                    case 1: Reel.Type = ReelType.THREE_BAR1;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 2: Reel.Type = 34;
+                    case 2: Reel.Type = ReelType.FOUR_SEVEN;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 3: Reel.Type = 33;
+                    case 3: Reel.Type = ReelType.FOUR_BAR1;
                         Game.Fever = 1;
                         break;
-                    case 4: Reel.Type = 5;
+                    case 4: Reel.Type = ReelType.THREE_SEVEN;
                         Game.Fever = 3;
                         Reel.Pos = 1;
                         break;
-                    case 5: Reel.Type = 35;
+                    case 5: Reel.Type = ReelType.FOUR_TARGET;
                         Game.Fever = 3;
                         Reel.Pos = 1;
                         break;
-                    case 6: Reel.Type = 34;
+                    case 6: Reel.Type = ReelType.FOUR_SEVEN;
                         Game.Fever = 3;
                         break;
-                    case 7: Reel.Type = 4;
+                    case 7: Reel.Type = ReelType.THREE_BAR1;
                         Game.Fever = 3;
                         break;
                 }
                 break;
-            case 22:
+            case Pay.TDATA_15000:
                 GameRand.Data[0] = IntRand(0, 5);
                 switch (GameRand.Data[0] % 6)
                 {
                     // Type 50 lies outside the 1 to 11 and 30 to 40 ranges used by every other
                     // entry. It appears only in outcomes 22, 24, 26, 27, 29, 31, 35 and 41.
-                    case 0: Reel.Type = 50;
+                    case 0: Reel.Type = ReelType.BAR_CHANCE;
                         Game.Fever = 4;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 36;
+                    case 1: Reel.Type = ReelType.FOUR_STAR;
                         Game.Fever = 4;
                         Reel.Pos = 1;
                         break;
-                    case 2: Reel.Type = 5;
+                    case 2: Reel.Type = ReelType.THREE_SEVEN;
                         Game.Fever = 2;
                         Reel.Pos = 1;
                         break;
-                    case 3: Reel.Type = 35;
+                    case 3: Reel.Type = ReelType.FOUR_TARGET;
                         Game.Fever = 2;
                         Reel.Pos = 1;
                         break;
-                    case 4: Reel.Type = 4;
+                    case 4: Reel.Type = ReelType.THREE_BAR1;
                         Game.Fever = 2;
                         break;
-                    case 5: Reel.Type = 34;
+                    case 5: Reel.Type = ReelType.FOUR_SEVEN;
                         Game.Fever = 2;
                         break;
                 }
                 break;
-            case 23:
+            case Pay.TDATA_12500:
                 GameRand.Data[0] = IntRand(0, 3);
                 switch (GameRand.Data[0] % 4)
                 {
-                    case 0: Reel.Type = 5;
+                    case 0: Reel.Type = ReelType.THREE_SEVEN;
                         Game.Fever = 4;
                         break;
-                    case 1: Reel.Type = 35;
+                    case 1: Reel.Type = ReelType.FOUR_TARGET;
                         Game.Fever = 4;
                         break;
-                    case 2: Reel.Type = 6;
+                    case 2: Reel.Type = ReelType.THREE_TARGET;
                         Game.Fever = 4;
                         Reel.Pos = 1;
                         break;
-                    case 3: Reel.Type = 3;
+                    case 3: Reel.Type = ReelType.THREE_BAR2;
                         Game.Fever = 0;
                         break;
                 }
                 break;
-            case 24:
+            case Pay.TDATA_12000:
                 GameRand.Data[0] = IntRand(0, 1);
                 // Both entries set Fever 3 and force position 1, so only Type differs between the
                 // two picks. Outcome 26 has the same shape with Fever 2.
                 switch (GameRand.Data[0] % 2)
                 {
-                    case 0: Reel.Type = 36;
+                    case 0: Reel.Type = ReelType.FOUR_STAR;
                         Game.Fever = 3;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 50;
+                    case 1: Reel.Type = ReelType.BAR_CHANCE;
                         Game.Fever = 3;
                         Reel.Pos = 1;
                         break;
                 }
                 break;
-            case 25:
+            case Pay.TDATA_10000:
                 GameRand.Data[0] = IntRand(0, 10);
                 // Eleven entries, the longest list together with outcome 30. Worked example: a
                 // roll of 10 gives 10 % 11 = 10, which is Type 6 with Fever 3 at position 1. A
                 // roll of 3 gives Type 33 with Fever 0 at the 0 or 2 position.
                 switch (GameRand.Data[0] % 11)
                 {
-                    case 0: Reel.Type = 37;
+                    case 0: Reel.Type = ReelType.FOUR_BELL;
                         Game.Fever = 4;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 4;
+                    case 1: Reel.Type = ReelType.THREE_BAR1;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 2: Reel.Type = 34;
+                    case 2: Reel.Type = ReelType.FOUR_SEVEN;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 3: Reel.Type = 33;
+                    case 3: Reel.Type = ReelType.FOUR_BAR1;
                         Game.Fever = 0;
                         break;
-                    case 4: Reel.Type = 5;
+                    case 4: Reel.Type = ReelType.THREE_SEVEN;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 5: Reel.Type = 4;
+                    case 5: Reel.Type = ReelType.THREE_BAR1;
                         Game.Fever = 1;
                         break;
-                    case 6: Reel.Type = 34;
+                    case 6: Reel.Type = ReelType.FOUR_SEVEN;
                         Game.Fever = 1;
                         break;
-                    case 7: Reel.Type = 35;
+                    case 7: Reel.Type = ReelType.FOUR_TARGET;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 8: Reel.Type = 5;
+                    case 8: Reel.Type = ReelType.THREE_SEVEN;
                         Game.Fever = 3;
                         break;
-                    case 9: Reel.Type = 35;
+                    case 9: Reel.Type = ReelType.FOUR_TARGET;
                         Game.Fever = 3;
                         break;
-                    case 10: Reel.Type = 6;
+                    case 10: Reel.Type = ReelType.THREE_TARGET;
                         Game.Fever = 3;
                         Reel.Pos = 1;
                         break;
                 }
                 break;
-            case 26:
+            case Pay.TDATA_9000:
                 GameRand.Data[0] = IntRand(0, 1);
                 switch (GameRand.Data[0] % 2)
                 {
-                    case 0: Reel.Type = 36;
+                    case 0: Reel.Type = ReelType.FOUR_STAR;
                         Game.Fever = 2;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 50;
+                    case 1: Reel.Type = ReelType.BAR_CHANCE;
                         Game.Fever = 2;
                         Reel.Pos = 1;
                         break;
                 }
                 break;
-            case 27:
+            case Pay.TDATA_7500:
                 GameRand.Data[0] = IntRand(0, 5);
                 switch (GameRand.Data[0] % 6)
                 {
-                    case 0: Reel.Type = 6;
+                    case 0: Reel.Type = ReelType.THREE_TARGET;
                         Game.Fever = 2;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 5;
+                    case 1: Reel.Type = ReelType.THREE_SEVEN;
                         Game.Fever = 2;
                         break;
-                    case 2: Reel.Type = 35;
+                    case 2: Reel.Type = ReelType.FOUR_TARGET;
                         Game.Fever = 2;
                         break;
-                    case 3: Reel.Type = 7;
+                    case 3: Reel.Type = ReelType.THREE_STAR;
                         Game.Fever = 4;
                         Reel.Pos = 1;
                         break;
-                    case 4: Reel.Type = 36;
+                    case 4: Reel.Type = ReelType.FOUR_STAR;
                         Game.Fever = 4;
                         break;
-                    case 5: Reel.Type = 50;
+                    case 5: Reel.Type = ReelType.BAR_CHANCE;
                         Game.Fever = 4;
                         break;
                 }
                 break;
-            case 28: Reel.Type = 6;
+            case Pay.TDATA_6250: Reel.Type = ReelType.THREE_TARGET;
                 Game.Fever = 4;
                 break;
-            case 29:
+            case Pay.TDATA_6000:
                 GameRand.Data[0] = IntRand(0, 5);
                 switch (GameRand.Data[0] % 6)
                 {
-                    case 0: Reel.Type = 36;
+                    case 0: Reel.Type = ReelType.FOUR_STAR;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 50;
+                    case 1: Reel.Type = ReelType.BAR_CHANCE;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 2: Reel.Type = 36;
+                    case 2: Reel.Type = ReelType.FOUR_STAR;
                         Game.Fever = 3;
                         break;
-                    case 3: Reel.Type = 50;
+                    case 3: Reel.Type = ReelType.BAR_CHANCE;
                         Game.Fever = 3;
                         break;
-                    case 4: Reel.Type = 7;
+                    case 4: Reel.Type = ReelType.THREE_STAR;
                         Game.Fever = 3;
                         Reel.Pos = 1;
                         break;
-                    case 5: Reel.Type = 37;
+                    case 5: Reel.Type = ReelType.FOUR_BELL;
                         Game.Fever = 2;
                         Reel.Pos = 1;
                         break;
                 }
                 break;
-            case 30:
+            case Pay.TDATA_5000:
                 GameRand.Data[0] = IntRand(0, 10);
                 // Worked example: a roll of 0 gives Type 8 with Fever 4 at position 1. Rolls of 3
                 // to 6 all give Fever 0 with four different Types, so Fever 0 covers four of the
                 // eleven entries.
                 switch (GameRand.Data[0] % 11)
                 {
-                    case 0: Reel.Type = 8;
+                    case 0: Reel.Type = ReelType.THREE_BELL;
                         Game.Fever = 4;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 38;
+                    case 1: Reel.Type = ReelType.FOUR_FISH;
                         Game.Fever = 4;
                         Reel.Pos = 1;
                         break;
-                    case 2: Reel.Type = 37;
+                    case 2: Reel.Type = ReelType.FOUR_BELL;
                         Game.Fever = 4;
                         break;
-                    case 3: Reel.Type = 5;
+                    case 3: Reel.Type = ReelType.THREE_SEVEN;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 4: Reel.Type = 35;
+                    case 4: Reel.Type = ReelType.FOUR_TARGET;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 5: Reel.Type = 34;
+                    case 5: Reel.Type = ReelType.FOUR_SEVEN;
                         Game.Fever = 0;
                         break;
-                    case 6: Reel.Type = 4;
+                    case 6: Reel.Type = ReelType.THREE_BAR1;
                         Game.Fever = 0;
                         break;
-                    case 7: Reel.Type = 6;
+                    case 7: Reel.Type = ReelType.THREE_TARGET;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 8: Reel.Type = 5;
+                    case 8: Reel.Type = ReelType.THREE_SEVEN;
                         Game.Fever = 1;
                         break;
-                    case 9: Reel.Type = 35;
+                    case 9: Reel.Type = ReelType.FOUR_TARGET;
                         Game.Fever = 1;
                         break;
-                    case 10: Reel.Type = 6;
+                    case 10: Reel.Type = ReelType.THREE_TARGET;
                         Game.Fever = 3;
                         break;
                 }
                 break;
-            case 31:
+            case Pay.TDATA_4500:
                 GameRand.Data[0] = IntRand(0, 2);
                 switch (GameRand.Data[0] % 3)
                 {
-                    case 0: Reel.Type = 7;
+                    case 0: Reel.Type = ReelType.THREE_STAR;
                         Game.Fever = 2;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 36;
+                    case 1: Reel.Type = ReelType.FOUR_STAR;
                         Game.Fever = 2;
                         break;
-                    case 2: Reel.Type = 50;
+                    case 2: Reel.Type = ReelType.BAR_CHANCE;
                         Game.Fever = 2;
                         break;
                 }
                 break;
-            case 32:
+            case Pay.TDATA_4000:
                 GameRand.Data[0] = IntRand(0, 4);
                 switch (GameRand.Data[0] % 5)
                 {
-                    case 0: Reel.Type = 39;
+                    case 0: Reel.Type = ReelType.FOUR_STARFISH;
                         Game.Fever = 4;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 37;
+                    case 1: Reel.Type = ReelType.FOUR_BELL;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 2: Reel.Type = 8;
+                    case 2: Reel.Type = ReelType.THREE_BELL;
                         Game.Fever = 3;
                         Reel.Pos = 1;
                         break;
-                    case 3: Reel.Type = 37;
+                    case 3: Reel.Type = ReelType.FOUR_BELL;
                         Game.Fever = 3;
                         break;
-                    case 4: Reel.Type = 38;
+                    case 4: Reel.Type = ReelType.FOUR_FISH;
                         Game.Fever = 3;
                         Reel.Pos = 1;
                         break;
                 }
                 break;
-            case 33: Reel.Type = 7;
+            case Pay.TDATA_3750: Reel.Type = ReelType.THREE_STAR;
                 Game.Fever = 4;
                 break;
-            case 34: Reel.Type = 39;
+            case Pay.TDATA_3200: Reel.Type = ReelType.FOUR_STARFISH;
                 Game.Fever = 3;
                 Reel.Pos = 1;
                 break;
-            case 35:
+            case Pay.TDATA_3000:
                 GameRand.Data[0] = IntRand(0, 8);
                 switch (GameRand.Data[0] % 9)
                 {
-                    case 0: Reel.Type = 36;
+                    case 0: Reel.Type = ReelType.FOUR_STAR;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 50;
+                    case 1: Reel.Type = ReelType.BAR_CHANCE;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 2: Reel.Type = 7;
+                    case 2: Reel.Type = ReelType.THREE_STAR;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 3: Reel.Type = 50;
+                    case 3: Reel.Type = ReelType.BAR_CHANCE;
                         Game.Fever = 1;
                         break;
-                    case 4: Reel.Type = 36;
+                    case 4: Reel.Type = ReelType.FOUR_STAR;
                         Game.Fever = 1;
                         break;
-                    case 5: Reel.Type = 8;
+                    case 5: Reel.Type = ReelType.THREE_BELL;
                         Game.Fever = 2;
                         Reel.Pos = 1;
                         break;
-                    case 6: Reel.Type = 38;
+                    case 6: Reel.Type = ReelType.FOUR_FISH;
                         Game.Fever = 2;
                         Reel.Pos = 1;
                         break;
-                    case 7: Reel.Type = 37;
+                    case 7: Reel.Type = ReelType.FOUR_BELL;
                         Game.Fever = 2;
                         break;
-                    case 8: Reel.Type = 7;
+                    case 8: Reel.Type = ReelType.THREE_STAR;
                         Game.Fever = 3;
                         break;
                 }
                 break;
-            case 36:
+            case Pay.TDATA_2500:
                 GameRand.Data[0] = IntRand(0, 6);
                 // The first label sets Fever 1 and later labels set 4 and then 0. Labels here are
                 // not sorted by Fever, so weights must be counted entry by entry rather than read
                 // from the position in the list.
                 switch (GameRand.Data[0] % 7)
                 {
-                    case 0: Reel.Type = 6;
+                    case 0: Reel.Type = ReelType.THREE_TARGET;
                         Game.Fever = 1;
                         break;
-                    case 1: Reel.Type = 9;
+                    case 1: Reel.Type = ReelType.THREE_FISH;
                         Game.Fever = 4;
                         Reel.Pos = 1;
                         break;
-                    case 2: Reel.Type = 8;
+                    case 2: Reel.Type = ReelType.THREE_BELL;
                         Game.Fever = 4;
                         break;
-                    case 3: Reel.Type = 38;
+                    case 3: Reel.Type = ReelType.FOUR_FISH;
                         Game.Fever = 4;
                         break;
-                    case 4: Reel.Type = 6;
+                    case 4: Reel.Type = ReelType.THREE_TARGET;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 5: Reel.Type = 35;
+                    case 5: Reel.Type = ReelType.FOUR_TARGET;
                         Game.Fever = 0;
                         break;
-                    case 6: Reel.Type = 5;
+                    case 6: Reel.Type = ReelType.THREE_SEVEN;
                         Game.Fever = 0;
                         break;
                 }
                 break;
-            case 37: Reel.Type = 39;
+            case Pay.TDATA_2400: Reel.Type = ReelType.FOUR_STARFISH;
                 Game.Fever = 2;
                 Reel.Pos = 1;
                 break;
-            case 38: Reel.Type = 7;
+            case Pay.TDATA_2250: Reel.Type = ReelType.THREE_STAR;
                 Game.Fever = 2;
                 break;
-            case 39:
+            case Pay.TDATA_2000:
                 GameRand.Data[0] = IntRand(0, 9);
                 switch (GameRand.Data[0] % 10)
                 {
-                    case 0: Reel.Type = 10;
+                    case 0: Reel.Type = ReelType.THREE_STARFISH;
                         Game.Fever = 4;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 40;
+                    case 1: Reel.Type = ReelType.FOUR_FISHING;
                         Game.Fever = 4;
                         Reel.Pos = 1;
                         break;
-                    case 2: Reel.Type = 39;
+                    case 2: Reel.Type = ReelType.FOUR_STARFISH;
                         Game.Fever = 4;
                         break;
-                    case 3: Reel.Type = 37;
+                    case 3: Reel.Type = ReelType.FOUR_BELL;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 4: Reel.Type = 8;
+                    case 4: Reel.Type = ReelType.THREE_BELL;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 5: Reel.Type = 38;
+                    case 5: Reel.Type = ReelType.FOUR_FISH;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 6: Reel.Type = 37;
+                    case 6: Reel.Type = ReelType.FOUR_BELL;
                         Game.Fever = 1;
                         break;
-                    case 7: Reel.Type = 9;
+                    case 7: Reel.Type = ReelType.THREE_FISH;
                         Game.Fever = 3;
                         Reel.Pos = 1;
                         break;
-                    case 8: Reel.Type = 38;
+                    case 8: Reel.Type = ReelType.FOUR_FISH;
                         Game.Fever = 3;
                         break;
-                    case 9: Reel.Type = 8;
+                    case 9: Reel.Type = ReelType.THREE_BELL;
                         Game.Fever = 3;
                         break;
                 }
                 break;
-            case 40:
+            case Pay.TDATA_1600:
                 GameRand.Data[0] = IntRand(0, 3);
                 switch (GameRand.Data[0] % 4)
                 {
-                    case 0: Reel.Type = 39;
+                    case 0: Reel.Type = ReelType.FOUR_STARFISH;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 10;
+                    case 1: Reel.Type = ReelType.THREE_STARFISH;
                         Game.Fever = 3;
                         Reel.Pos = 1;
                         break;
-                    case 2: Reel.Type = 39;
+                    case 2: Reel.Type = ReelType.FOUR_STARFISH;
                         Game.Fever = 3;
                         break;
-                    case 3: Reel.Type = 40;
+                    case 3: Reel.Type = ReelType.FOUR_FISHING;
                         Game.Fever = 3;
                         Reel.Pos = 1;
                         break;
                 }
                 break;
-            case 41:
+            case Pay.TDATA_1500:
                 GameRand.Data[0] = IntRand(0, 6);
                 switch (GameRand.Data[0] % 7)
                 {
-                    case 0: Reel.Type = 7;
+                    case 0: Reel.Type = ReelType.THREE_STAR;
                         Game.Fever = 1;
                         break;
-                    case 1: Reel.Type = 9;
+                    case 1: Reel.Type = ReelType.THREE_FISH;
                         Game.Fever = 2;
                         Reel.Pos = 1;
                         break;
-                    case 2: Reel.Type = 8;
+                    case 2: Reel.Type = ReelType.THREE_BELL;
                         Game.Fever = 2;
                         break;
-                    case 3: Reel.Type = 38;
+                    case 3: Reel.Type = ReelType.FOUR_FISH;
                         Game.Fever = 2;
                         break;
-                    case 4: Reel.Type = 7;
+                    case 4: Reel.Type = ReelType.THREE_STAR;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 5: Reel.Type = 50;
+                    case 5: Reel.Type = ReelType.BAR_CHANCE;
                         Game.Fever = 0;
                         break;
-                    case 6: Reel.Type = 36;
+                    case 6: Reel.Type = ReelType.FOUR_STAR;
                         Game.Fever = 0;
                         break;
                 }
                 break;
-            case 42:
+            case Pay.TDATA_1250:
                 GameRand.Data[0] = IntRand(0, 1);
                 // One pick gives Fever 4 and the other Fever 0, so this outcome lands on either
                 // the highest or the lowest level and nothing between.
                 switch (GameRand.Data[0] % 2)
                 {
-                    case 0: Reel.Type = 9;
+                    case 0: Reel.Type = ReelType.THREE_FISH;
                         Game.Fever = 4;
                         break;
-                    case 1: Reel.Type = 6;
+                    case 1: Reel.Type = ReelType.THREE_TARGET;
                         Game.Fever = 0;
                         break;
                 }
                 break;
-            case 43:
+            case Pay.TDATA_1200:
                 GameRand.Data[0] = IntRand(0, 2);
                 switch (GameRand.Data[0] % 3)
                 {
-                    case 0: Reel.Type = 10;
+                    case 0: Reel.Type = ReelType.THREE_STARFISH;
                         Game.Fever = 2;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 40;
+                    case 1: Reel.Type = ReelType.FOUR_FISHING;
                         Game.Fever = 2;
                         Reel.Pos = 1;
                         break;
-                    case 2: Reel.Type = 39;
+                    case 2: Reel.Type = ReelType.FOUR_STARFISH;
                         Game.Fever = 2;
                         break;
                 }
                 break;
-            case 44:
+            case Pay.TDATA_1000:
                 GameRand.Data[0] = IntRand(0, 8);
                 switch (GameRand.Data[0] % 9)
                 {
-                    case 0: Reel.Type = 11;
+                    case 0: Reel.Type = ReelType.THREE_FISHING;
                         Game.Fever = 4;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 10;
+                    case 1: Reel.Type = ReelType.THREE_STARFISH;
                         Game.Fever = 4;
                         break;
-                    case 2: Reel.Type = 8;
+                    case 2: Reel.Type = ReelType.THREE_BELL;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 3: Reel.Type = 38;
+                    case 3: Reel.Type = ReelType.FOUR_FISH;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 4: Reel.Type = 37;
+                    case 4: Reel.Type = ReelType.FOUR_BELL;
                         Game.Fever = 0;
                         break;
-                    case 5: Reel.Type = 9;
+                    case 5: Reel.Type = ReelType.THREE_FISH;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 6: Reel.Type = 8;
+                    case 6: Reel.Type = ReelType.THREE_BELL;
                         Game.Fever = 1;
                         break;
-                    case 7: Reel.Type = 38;
+                    case 7: Reel.Type = ReelType.FOUR_FISH;
                         Game.Fever = 1;
                         break;
-                    case 8: Reel.Type = 9;
+                    case 8: Reel.Type = ReelType.THREE_FISH;
                         Game.Fever = 3;
                         break;
                 }
                 break;
-            case 45:
+            case Pay.TDATA_800:
                 GameRand.Data[0] = IntRand(0, 6);
                 switch (GameRand.Data[0] % 7)
                 {
-                    case 0: Reel.Type = 39;
+                    case 0: Reel.Type = ReelType.FOUR_STARFISH;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 10;
+                    case 1: Reel.Type = ReelType.THREE_STARFISH;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 2: Reel.Type = 40;
+                    case 2: Reel.Type = ReelType.FOUR_FISHING;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 3: Reel.Type = 39;
+                    case 3: Reel.Type = ReelType.FOUR_STARFISH;
                         Game.Fever = 1;
                         break;
-                    case 4: Reel.Type = 11;
+                    case 4: Reel.Type = ReelType.THREE_FISHING;
                         Game.Fever = 3;
                         Reel.Pos = 1;
                         break;
-                    case 5: Reel.Type = 40;
+                    case 5: Reel.Type = ReelType.FOUR_FISHING;
                         Game.Fever = 3;
                         break;
-                    case 6: Reel.Type = 10;
+                    case 6: Reel.Type = ReelType.THREE_STARFISH;
                         Game.Fever = 3;
                         break;
                 }
                 break;
-            case 46:
+            case Pay.TDATA_750:
                 GameRand.Data[0] = IntRand(0, 1);
                 switch (GameRand.Data[0] % 2)
                 {
-                    case 0: Reel.Type = 7;
+                    case 0: Reel.Type = ReelType.THREE_STAR;
                         Game.Fever = 0;
                         break;
-                    case 1: Reel.Type = 9;
+                    case 1: Reel.Type = ReelType.THREE_FISH;
                         Game.Fever = 2;
                         break;
                 }
                 break;
-            case 47:
+            case Pay.TDATA_600:
                 GameRand.Data[0] = IntRand(0, 2);
                 switch (GameRand.Data[0] % 3)
                 {
-                    case 0: Reel.Type = 40;
+                    case 0: Reel.Type = ReelType.FOUR_FISHING;
                         Game.Fever = 2;
                         break;
-                    case 1: Reel.Type = 10;
+                    case 1: Reel.Type = ReelType.THREE_STARFISH;
                         Game.Fever = 2;
                         break;
-                    case 2: Reel.Type = 11;
+                    case 2: Reel.Type = ReelType.THREE_FISHING;
                         Game.Fever = 2;
                         Reel.Pos = 1;
                         break;
                 }
                 break;
-            case 48:
+            case Pay.TDATA_500:
                 GameRand.Data[0] = IntRand(0, 4);
                 switch (GameRand.Data[0] % 5)
                 {
-                    case 0: Reel.Type = 11;
+                    case 0: Reel.Type = ReelType.THREE_FISHING;
                         Game.Fever = 4;
                         break;
-                    case 1: Reel.Type = 9;
+                    case 1: Reel.Type = ReelType.THREE_FISH;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 2: Reel.Type = 8;
+                    case 2: Reel.Type = ReelType.THREE_BELL;
                         Game.Fever = 0;
                         break;
-                    case 3: Reel.Type = 38;
+                    case 3: Reel.Type = ReelType.FOUR_FISH;
                         Game.Fever = 0;
                         break;
-                    case 4: Reel.Type = 9;
+                    case 4: Reel.Type = ReelType.THREE_FISH;
                         Game.Fever = 1;
                         break;
                 }
                 break;
-            case 49:
+            case Pay.TDATA_400:
                 GameRand.Data[0] = IntRand(0, 6);
                 switch (GameRand.Data[0] % 7)
                 {
-                    case 0: Reel.Type = 10;
+                    case 0: Reel.Type = ReelType.THREE_STARFISH;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 39;
+                    case 1: Reel.Type = ReelType.FOUR_STARFISH;
                         Game.Fever = 0;
                         break;
-                    case 2: Reel.Type = 40;
+                    case 2: Reel.Type = ReelType.FOUR_FISHING;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 3: Reel.Type = 11;
+                    case 3: Reel.Type = ReelType.THREE_FISHING;
                         Game.Fever = 1;
                         Reel.Pos = 1;
                         break;
-                    case 4: Reel.Type = 10;
+                    case 4: Reel.Type = ReelType.THREE_STARFISH;
                         Game.Fever = 1;
                         break;
-                    case 5: Reel.Type = 40;
+                    case 5: Reel.Type = ReelType.FOUR_FISHING;
                         Game.Fever = 1;
                         break;
-                    case 6: Reel.Type = 11;
+                    case 6: Reel.Type = ReelType.THREE_FISHING;
                         Game.Fever = 3;
                         break;
                 }
                 break;
-            case 50: Reel.Type = 11;
+            case Pay.TDATA_300: Reel.Type = ReelType.THREE_FISHING;
                 Game.Fever = 2;
                 break;
-            case 51: Reel.Type = 9;
+            case Pay.TDATA_250: Reel.Type = ReelType.THREE_FISH;
                 Game.Fever = 0;
                 break;
-            case 52:
+            case Pay.TDATA_200:
                 GameRand.Data[0] = IntRand(0, 3);
                 switch (GameRand.Data[0] % 4)
                 {
-                    case 0: Reel.Type = 11;
+                    case 0: Reel.Type = ReelType.THREE_FISHING;
                         Game.Fever = 0;
                         Reel.Pos = 1;
                         break;
-                    case 1: Reel.Type = 40;
+                    case 1: Reel.Type = ReelType.FOUR_FISHING;
                         Game.Fever = 0;
                         break;
-                    case 2: Reel.Type = 10;
+                    case 2: Reel.Type = ReelType.THREE_STARFISH;
                         Game.Fever = 0;
                         break;
-                    case 3: Reel.Type = 11;
+                    case 3: Reel.Type = ReelType.THREE_FISHING;
                         Game.Fever = 1;
                         break;
                 }
                 break;
             // This is the last handled outcome. Any a above 53, or 0 and below, matches no case.
             // It returns with Fever 0, Type unchanged and Pos at 0 or 2.
-            case 53: Reel.Type = 11;
+            case Pay.TDATA_100: Reel.Type = ReelType.THREE_FISHING;
                 Game.Fever = 0;
                 break;
         }

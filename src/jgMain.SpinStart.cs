@@ -12,7 +12,7 @@ public partial class jgMain : MonoBehaviour {
     {
         if (Game.Start == false)
         {
-            Reel.Type = 0;
+            Reel.Type = ReelType.NO_HIT;
             Reel.Side = false;
             Reel.Pos = 1;
 
@@ -471,30 +471,30 @@ public partial class jgMain : MonoBehaviour {
             // leaves Side at false, as reset at the top.
             switch (Reel.Type)
             {
-                case 0: Reel.Side = false; break;
-                case 1: Reel.Side = false; break;
-                case 2: Reel.Side = false; break;
-                case 3: Reel.Side = false; break;
-                case 4: Reel.Side = false; break;
-                case 5: Reel.Side = false; break;
-                case 6: Reel.Side = false; break;
-                case 7: Reel.Side = false; break;
-                case 8: Reel.Side = false; break;
-                case 9: Reel.Side = false; break;
-                case 10: Reel.Side = false; break;
-                case 11: Reel.Side = false; break;
-                case 30: Reel.Side = true; break;
-                case 31: Reel.Side = true; break;
-                case 32: Reel.Side = true; break;
-                case 33: Reel.Side = true; break;
-                case 34: Reel.Side = true; break;
-                case 35: Reel.Side = true; break;
-                case 36: Reel.Side = true; break;
-                case 37: Reel.Side = true; break;
-                case 38: Reel.Side = true; break;
-                case 39: Reel.Side = true; break;
-                case 40: Reel.Side = true; break;
-                case 50: Reel.Side = true; break;
+                case ReelType.NO_HIT: Reel.Side = false; break;
+                case ReelType.THREE_JOKER: Reel.Side = false; break;
+                case ReelType.THREE_BAR3: Reel.Side = false; break;
+                case ReelType.THREE_BAR2: Reel.Side = false; break;
+                case ReelType.THREE_BAR1: Reel.Side = false; break;
+                case ReelType.THREE_SEVEN: Reel.Side = false; break;
+                case ReelType.THREE_TARGET: Reel.Side = false; break;
+                case ReelType.THREE_STAR: Reel.Side = false; break;
+                case ReelType.THREE_BELL: Reel.Side = false; break;
+                case ReelType.THREE_FISH: Reel.Side = false; break;
+                case ReelType.THREE_STARFISH: Reel.Side = false; break;
+                case ReelType.THREE_FISHING: Reel.Side = false; break;
+                case ReelType.FOUR_JOKER: Reel.Side = true; break;
+                case ReelType.FOUR_BAR3: Reel.Side = true; break;
+                case ReelType.FOUR_BAR2: Reel.Side = true; break;
+                case ReelType.FOUR_BAR1: Reel.Side = true; break;
+                case ReelType.FOUR_SEVEN: Reel.Side = true; break;
+                case ReelType.FOUR_TARGET: Reel.Side = true; break;
+                case ReelType.FOUR_STAR: Reel.Side = true; break;
+                case ReelType.FOUR_BELL: Reel.Side = true; break;
+                case ReelType.FOUR_FISH: Reel.Side = true; break;
+                case ReelType.FOUR_STARFISH: Reel.Side = true; break;
+                case ReelType.FOUR_FISHING: Reel.Side = true; break;
+                case ReelType.BAR_CHANCE: Reel.Side = true; break;
             }
 
             // Only the column selected by Reel.Pos gets the outcome. Reel.Pos is reset to 1 at the
@@ -505,39 +505,39 @@ public partial class jgMain : MonoBehaviour {
                 GameRand.Data[0] = IntRand(1, 100);
                 switch (Reel.Type)
                 {
-                    case 0: break;
+                    case ReelType.NO_HIT: break;
                     // Types 1..10 fill the column with symbol Type - 1 and then replace the top
                     // row. For 1..4 the top comes from 4..10. For 5..10 a 50/50 roll picks either
                     // a higher symbol (Type..10) or a low one (1..3). Example: type 6 gives rows
                     // 1..3 = 5 with a top of 6..10 or 1..3.
-                    case 1: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 0; Reel.Num[0, 0] = IntRand(4, 10); break;
-                    case 2: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 1; Reel.Num[0, 0] = IntRand(4, 10); break;
-                    case 3: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 2; Reel.Num[0, 0] = IntRand(4, 10); break;
-                    case 4: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 3; Reel.Num[0, 0] = IntRand(4, 10); break;
-                    case 5: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 4; if (GameRand.Data[0] <= 50) { Reel.Num[0, 0] = IntRand(5, 10); } else { Reel.Num[0, 0] = IntRand(1, 3); } break;
-                    case 6: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 5; if (GameRand.Data[0] <= 50) { Reel.Num[0, 0] = IntRand(6, 10); } else { Reel.Num[0, 0] = IntRand(1, 3); } break;
-                    case 7: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 6; if (GameRand.Data[0] <= 50) { Reel.Num[0, 0] = IntRand(7, 10); } else { Reel.Num[0, 0] = IntRand(1, 3); } break;
-                    case 8: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 7; if (GameRand.Data[0] <= 50) { Reel.Num[0, 0] = IntRand(8, 10); } else { Reel.Num[0, 0] = IntRand(1, 3); } break;
-                    case 9: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 8; if (GameRand.Data[0] <= 50) { Reel.Num[0, 0] = IntRand(9, 10); } else { Reel.Num[0, 0] = IntRand(1, 3); } break;
-                    case 10: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 9; if (GameRand.Data[0] <= 50) { Reel.Num[0, 0] = 10; } else { Reel.Num[0, 0] = IntRand(1, 3); } break;
+                    case ReelType.THREE_JOKER: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 0; Reel.Num[0, 0] = IntRand(4, 10); break;
+                    case ReelType.THREE_BAR3: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 1; Reel.Num[0, 0] = IntRand(4, 10); break;
+                    case ReelType.THREE_BAR2: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 2; Reel.Num[0, 0] = IntRand(4, 10); break;
+                    case ReelType.THREE_BAR1: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 3; Reel.Num[0, 0] = IntRand(4, 10); break;
+                    case ReelType.THREE_SEVEN: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 4; if (GameRand.Data[0] <= 50) { Reel.Num[0, 0] = IntRand(5, 10); } else { Reel.Num[0, 0] = IntRand(1, 3); } break;
+                    case ReelType.THREE_TARGET: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 5; if (GameRand.Data[0] <= 50) { Reel.Num[0, 0] = IntRand(6, 10); } else { Reel.Num[0, 0] = IntRand(1, 3); } break;
+                    case ReelType.THREE_STAR: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 6; if (GameRand.Data[0] <= 50) { Reel.Num[0, 0] = IntRand(7, 10); } else { Reel.Num[0, 0] = IntRand(1, 3); } break;
+                    case ReelType.THREE_BELL: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 7; if (GameRand.Data[0] <= 50) { Reel.Num[0, 0] = IntRand(8, 10); } else { Reel.Num[0, 0] = IntRand(1, 3); } break;
+                    case ReelType.THREE_FISH: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 8; if (GameRand.Data[0] <= 50) { Reel.Num[0, 0] = IntRand(9, 10); } else { Reel.Num[0, 0] = IntRand(1, 3); } break;
+                    case ReelType.THREE_STARFISH: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 9; if (GameRand.Data[0] <= 50) { Reel.Num[0, 0] = 10; } else { Reel.Num[0, 0] = IntRand(1, 3); } break;
                     // Type 11 sets only the lower three rows to 10. On the other half of the roll,
                     // the top row keeps the random symbol from the column build.
-                    case 11: Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 10; if (GameRand.Data[0] <= 50) { Reel.Num[0, 0] = IntRand(1, 9); } break;
-                    case 30: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 0; break;
-                    case 31: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 1; break;
-                    case 32: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 2; break;
-                    case 33: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 3; break;
-                    case 34: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 4; break;
-                    case 35: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 5; break;
-                    case 36: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 6; break;
-                    case 37: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 7; break;
-                    case 38: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 8; break;
-                    case 39: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 9; break;
-                    case 40: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 10; break;
+                    case ReelType.THREE_FISHING: Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 10; if (GameRand.Data[0] <= 50) { Reel.Num[0, 0] = IntRand(1, 9); } break;
+                    case ReelType.FOUR_JOKER: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 0; break;
+                    case ReelType.FOUR_BAR3: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 1; break;
+                    case ReelType.FOUR_BAR2: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 2; break;
+                    case ReelType.FOUR_BAR1: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 3; break;
+                    case ReelType.FOUR_SEVEN: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 4; break;
+                    case ReelType.FOUR_TARGET: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 5; break;
+                    case ReelType.FOUR_STAR: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 6; break;
+                    case ReelType.FOUR_BELL: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 7; break;
+                    case ReelType.FOUR_FISH: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 8; break;
+                    case ReelType.FOUR_STARFISH: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 9; break;
+                    case ReelType.FOUR_FISHING: Reel.Num[0, 0] = Reel.Num[1, 0] = Reel.Num[2, 0] = Reel.Num[3, 0] = 10; break;
                     // Type 50 makes a 1-3-2 rotation down the column: each row maps 1 to 3, 2 to 1
                     // and 3 to 2 from the row above. Example: a top of 2 gives 2, 1, 3, 2. The
                     // clamps keep the top in 1..3, so every switch matches a case.
-                    case 50:
+                    case ReelType.BAR_CHANCE:
                         Reel.Num[0, 0] = IntRand(1, 3);
                         if (Reel.Num[0, 0] <= 0) { Reel.Num[0, 0] = 3; }
                         if (Reel.Num[0, 0] > 3) { Reel.Num[0, 0] = 1; }
@@ -568,30 +568,30 @@ public partial class jgMain : MonoBehaviour {
                 GameRand.Data[0] = IntRand(1, 100);
                 switch (Reel.Type)
                 {
-                    case 0: break;
-                    case 1: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 0; Reel.Num[0, 1] = IntRand(4, 10); break;
-                    case 2: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 1; Reel.Num[0, 1] = IntRand(4, 10); break;
-                    case 3: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 2; Reel.Num[0, 1] = IntRand(4, 10); break;
-                    case 4: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 3; Reel.Num[0, 1] = IntRand(4, 10); break;
-                    case 5: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 4; if (GameRand.Data[0] <= 50) { Reel.Num[0, 1] = IntRand(5, 10); } else { Reel.Num[0, 1] = IntRand(1, 3); } break;
-                    case 6: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 5; if (GameRand.Data[0] <= 50) { Reel.Num[0, 1] = IntRand(6, 10); } else { Reel.Num[0, 1] = IntRand(1, 3); } break;
-                    case 7: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 6; if (GameRand.Data[0] <= 50) { Reel.Num[0, 1] = IntRand(7, 10); } else { Reel.Num[0, 1] = IntRand(1, 3); } break;
-                    case 8: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 7; if (GameRand.Data[0] <= 50) { Reel.Num[0, 1] = IntRand(8, 10); } else { Reel.Num[0, 1] = IntRand(1, 3); } break;
-                    case 9: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 8; if (GameRand.Data[0] <= 50) { Reel.Num[0, 1] = IntRand(9, 10); } else { Reel.Num[0, 1] = IntRand(1, 3); } break;
-                    case 10: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 9; if (GameRand.Data[0] <= 50) { Reel.Num[0, 1] = 10; } else { Reel.Num[0, 1] = IntRand(1, 3); } break;
-                    case 11: Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 10; if (GameRand.Data[0] <= 50) { Reel.Num[0, 1] = IntRand(1, 9); } break;
-                    case 30: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 0; break;
-                    case 31: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 1; break;
-                    case 32: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 2; break;
-                    case 33: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 3; break;
-                    case 34: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 4; break;
-                    case 35: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 5; break;
-                    case 36: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 6; break;
-                    case 37: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 7; break;
-                    case 38: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 8; break;
-                    case 39: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 9; break;
-                    case 40: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 10; break;
-                    case 50:
+                    case ReelType.NO_HIT: break;
+                    case ReelType.THREE_JOKER: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 0; Reel.Num[0, 1] = IntRand(4, 10); break;
+                    case ReelType.THREE_BAR3: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 1; Reel.Num[0, 1] = IntRand(4, 10); break;
+                    case ReelType.THREE_BAR2: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 2; Reel.Num[0, 1] = IntRand(4, 10); break;
+                    case ReelType.THREE_BAR1: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 3; Reel.Num[0, 1] = IntRand(4, 10); break;
+                    case ReelType.THREE_SEVEN: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 4; if (GameRand.Data[0] <= 50) { Reel.Num[0, 1] = IntRand(5, 10); } else { Reel.Num[0, 1] = IntRand(1, 3); } break;
+                    case ReelType.THREE_TARGET: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 5; if (GameRand.Data[0] <= 50) { Reel.Num[0, 1] = IntRand(6, 10); } else { Reel.Num[0, 1] = IntRand(1, 3); } break;
+                    case ReelType.THREE_STAR: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 6; if (GameRand.Data[0] <= 50) { Reel.Num[0, 1] = IntRand(7, 10); } else { Reel.Num[0, 1] = IntRand(1, 3); } break;
+                    case ReelType.THREE_BELL: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 7; if (GameRand.Data[0] <= 50) { Reel.Num[0, 1] = IntRand(8, 10); } else { Reel.Num[0, 1] = IntRand(1, 3); } break;
+                    case ReelType.THREE_FISH: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 8; if (GameRand.Data[0] <= 50) { Reel.Num[0, 1] = IntRand(9, 10); } else { Reel.Num[0, 1] = IntRand(1, 3); } break;
+                    case ReelType.THREE_STARFISH: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 9; if (GameRand.Data[0] <= 50) { Reel.Num[0, 1] = 10; } else { Reel.Num[0, 1] = IntRand(1, 3); } break;
+                    case ReelType.THREE_FISHING: Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 10; if (GameRand.Data[0] <= 50) { Reel.Num[0, 1] = IntRand(1, 9); } break;
+                    case ReelType.FOUR_JOKER: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 0; break;
+                    case ReelType.FOUR_BAR3: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 1; break;
+                    case ReelType.FOUR_BAR2: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 2; break;
+                    case ReelType.FOUR_BAR1: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 3; break;
+                    case ReelType.FOUR_SEVEN: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 4; break;
+                    case ReelType.FOUR_TARGET: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 5; break;
+                    case ReelType.FOUR_STAR: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 6; break;
+                    case ReelType.FOUR_BELL: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 7; break;
+                    case ReelType.FOUR_FISH: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 8; break;
+                    case ReelType.FOUR_STARFISH: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 9; break;
+                    case ReelType.FOUR_FISHING: Reel.Num[0, 1] = Reel.Num[1, 1] = Reel.Num[2, 1] = Reel.Num[3, 1] = 10; break;
+                    case ReelType.BAR_CHANCE:
                         Reel.Num[0, 1] = IntRand(1, 3);
                         if (Reel.Num[0, 1] <= 0) { Reel.Num[0, 1] = 3; }
                         if (Reel.Num[0, 1] > 3) { Reel.Num[0, 1] = 1; }
@@ -623,30 +623,30 @@ public partial class jgMain : MonoBehaviour {
                 GameRand.Data[0] = IntRand(1, 100);
                 switch (Reel.Type)
                 {
-                    case 0: break;
-                    case 1: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 0; Reel.Num[0, 2] = IntRand(4, 10); break;
-                    case 2: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 1; Reel.Num[0, 2] = IntRand(4, 10); break;
-                    case 3: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 2; Reel.Num[0, 2] = IntRand(4, 10); break;
-                    case 4: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 3; Reel.Num[0, 2] = IntRand(4, 10); break;
-                    case 5: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 4; if (GameRand.Data[0] <= 50) { Reel.Num[0, 2] = IntRand(5, 10); } else { Reel.Num[0, 2] = IntRand(1, 3); } break;
-                    case 6: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 5; if (GameRand.Data[0] <= 50) { Reel.Num[0, 2] = IntRand(6, 10); } else { Reel.Num[0, 2] = IntRand(1, 3); } break;
-                    case 7: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 6; if (GameRand.Data[0] <= 50) { Reel.Num[0, 2] = IntRand(7, 10); } else { Reel.Num[0, 2] = IntRand(1, 3); } break;
-                    case 8: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 7; if (GameRand.Data[0] <= 50) { Reel.Num[0, 2] = IntRand(8, 10); } else { Reel.Num[0, 2] = IntRand(1, 3); } break;
-                    case 9: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 8; if (GameRand.Data[0] <= 50) { Reel.Num[0, 2] = IntRand(9, 10); } else { Reel.Num[0, 2] = IntRand(1, 3); } break;
-                    case 10: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 9; if (GameRand.Data[0] <= 50) { Reel.Num[0, 2] = 10; } else { Reel.Num[0, 2] = IntRand(1, 3); } break;
-                    case 11: Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 10; if (GameRand.Data[0] <= 50) { Reel.Num[0, 2] = IntRand(1, 9); } break;
-                    case 30: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 0; break;
-                    case 31: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 1; break;
-                    case 32: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 2; break;
-                    case 33: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 3; break;
-                    case 34: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 4; break;
-                    case 35: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 5; break;
-                    case 36: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 6; break;
-                    case 37: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 7; break;
-                    case 38: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 8; break;
-                    case 39: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 9; break;
-                    case 40: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 10; break;
-                    case 50:
+                    case ReelType.NO_HIT: break;
+                    case ReelType.THREE_JOKER: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 0; Reel.Num[0, 2] = IntRand(4, 10); break;
+                    case ReelType.THREE_BAR3: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 1; Reel.Num[0, 2] = IntRand(4, 10); break;
+                    case ReelType.THREE_BAR2: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 2; Reel.Num[0, 2] = IntRand(4, 10); break;
+                    case ReelType.THREE_BAR1: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 3; Reel.Num[0, 2] = IntRand(4, 10); break;
+                    case ReelType.THREE_SEVEN: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 4; if (GameRand.Data[0] <= 50) { Reel.Num[0, 2] = IntRand(5, 10); } else { Reel.Num[0, 2] = IntRand(1, 3); } break;
+                    case ReelType.THREE_TARGET: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 5; if (GameRand.Data[0] <= 50) { Reel.Num[0, 2] = IntRand(6, 10); } else { Reel.Num[0, 2] = IntRand(1, 3); } break;
+                    case ReelType.THREE_STAR: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 6; if (GameRand.Data[0] <= 50) { Reel.Num[0, 2] = IntRand(7, 10); } else { Reel.Num[0, 2] = IntRand(1, 3); } break;
+                    case ReelType.THREE_BELL: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 7; if (GameRand.Data[0] <= 50) { Reel.Num[0, 2] = IntRand(8, 10); } else { Reel.Num[0, 2] = IntRand(1, 3); } break;
+                    case ReelType.THREE_FISH: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 8; if (GameRand.Data[0] <= 50) { Reel.Num[0, 2] = IntRand(9, 10); } else { Reel.Num[0, 2] = IntRand(1, 3); } break;
+                    case ReelType.THREE_STARFISH: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 9; if (GameRand.Data[0] <= 50) { Reel.Num[0, 2] = 10; } else { Reel.Num[0, 2] = IntRand(1, 3); } break;
+                    case ReelType.THREE_FISHING: Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 10; if (GameRand.Data[0] <= 50) { Reel.Num[0, 2] = IntRand(1, 9); } break;
+                    case ReelType.FOUR_JOKER: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 0; break;
+                    case ReelType.FOUR_BAR3: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 1; break;
+                    case ReelType.FOUR_BAR2: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 2; break;
+                    case ReelType.FOUR_BAR1: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 3; break;
+                    case ReelType.FOUR_SEVEN: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 4; break;
+                    case ReelType.FOUR_TARGET: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 5; break;
+                    case ReelType.FOUR_STAR: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 6; break;
+                    case ReelType.FOUR_BELL: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 7; break;
+                    case ReelType.FOUR_FISH: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 8; break;
+                    case ReelType.FOUR_STARFISH: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 9; break;
+                    case ReelType.FOUR_FISHING: Reel.Num[0, 2] = Reel.Num[1, 2] = Reel.Num[2, 2] = Reel.Num[3, 2] = 10; break;
+                    case ReelType.BAR_CHANCE:
                         Reel.Num[0, 2] = IntRand(1, 3);
                         if (Reel.Num[0, 2] <= 0) { Reel.Num[0, 2] = 3; }
                         if (Reel.Num[0, 2] > 3) { Reel.Num[0, 2] = 1; }

@@ -57,23 +57,23 @@ public class jgSystem : MonoBehaviour
             {
                 case 0:
                     Table.Rot[Pro.Table] += 5;
-                    Game.RData = 48;
+                    Game.RData = Pay.TDATA_500;
                     break;
                 case 1:
                     Table.Rot[Pro.Table] += 4;
-                    Game.RData = 49;
+                    Game.RData = Pay.TDATA_400;
                     break;
                 case 2:
                     Table.Rot[Pro.Table] += 3;
-                    Game.RData = 50;
+                    Game.RData = Pay.TDATA_300;
                     break;
                 case 3:
                     Table.Rot[Pro.Table] += 2;
-                    Game.RData = 52;
+                    Game.RData = Pay.TDATA_200;
                     break;
                 case 4:
                     Table.Rot[Pro.Table] += 1;
-                    Game.RData = 53;
+                    Game.RData = Pay.TDATA_100;
                     break;
             }
         }
@@ -83,23 +83,23 @@ public class jgSystem : MonoBehaviour
             {
                 case 0:
                     Table.Rot[Pro.Table] += 10;
-                    Game.RData = 48;
+                    Game.RData = Pay.TDATA_500;
                     break;
                 case 1:
                     Table.Rot[Pro.Table] += 8;
-                    Game.RData = 49;
+                    Game.RData = Pay.TDATA_400;
                     break;
                 case 2:
                     Table.Rot[Pro.Table] += 6;
-                    Game.RData = 50;
+                    Game.RData = Pay.TDATA_300;
                     break;
                 case 3:
                     Table.Rot[Pro.Table] += 4;
-                    Game.RData = 52;
+                    Game.RData = Pay.TDATA_200;
                     break;
                 case 4:
                     Table.Rot[Pro.Table] += 2;
-                    Game.RData = 53;
+                    Game.RData = Pay.TDATA_100;
                     break;
             }
         }
@@ -130,15 +130,15 @@ public class jgSystem : MonoBehaviour
 			{
                 case 0:
 					Table.Rot[Pro.Table] += 40;
-					Game.RData = 39;
+					Game.RData = Pay.TDATA_2000;
 					break;
                 case 1:
 					Table.Rot[Pro.Table] += 25;
-					Game.RData = 42;
+					Game.RData = Pay.TDATA_1250;
 					break;
                 case 2:
 					Table.Rot[Pro.Table] += 20;
-					Game.RData = 44;
+					Game.RData = Pay.TDATA_1000;
 					break;
 			}
 		}
@@ -148,15 +148,15 @@ public class jgSystem : MonoBehaviour
 			{
 				case 0:
 					Table.Rot[Pro.Table] += 20;
-					Game.RData = 39;
+					Game.RData = Pay.TDATA_2000;
 					break;
 				case 1:
 					Table.Rot[Pro.Table] += 13;
-					Game.RData = 42;
+					Game.RData = Pay.TDATA_1250;
 					break;
 				case 2:
 					Table.Rot[Pro.Table] += 10;
-					Game.RData = 44;
+					Game.RData = Pay.TDATA_1000;
 					break;
 			}
 		}
@@ -199,27 +199,27 @@ public class jgSystem : MonoBehaviour
 				{
 					case 48:
 						Table.Rot[Pro.Table] += 10;
-						Game.RData = 48;
+						Game.RData = Pay.TDATA_500;
 						break;
 					case 49:
 						Table.Rot[Pro.Table] += 8;
-						Game.RData = 49;
+						Game.RData = Pay.TDATA_400;
 						break;
 					case 50:
 						Table.Rot[Pro.Table] += 6;
-						Game.RData = 50;
+						Game.RData = Pay.TDATA_300;
 						break;
 					case 51:
 						Table.Rot[Pro.Table] += 5;
-						Game.RData = 51;
+						Game.RData = Pay.TDATA_250;
 						break;
 					case 52:
 						Table.Rot[Pro.Table] += 4;
-						Game.RData = 52;
+						Game.RData = Pay.TDATA_200;
 						break;
 					case 53:
 						Table.Rot[Pro.Table] += 2;
-						Game.RData = 53;
+						Game.RData = Pay.TDATA_100;
 						break;
 				}
 				break;
@@ -230,27 +230,27 @@ public class jgSystem : MonoBehaviour
 				{
 					case 48:
 						Table.Rot[Pro.Table] += 5;
-						Game.RData = 48;
+						Game.RData = Pay.TDATA_500;
 						break;
 					case 49:
 						Table.Rot[Pro.Table] += 4;
-						Game.RData = 49;
+						Game.RData = Pay.TDATA_400;
 						break;
 					case 50:
 						Table.Rot[Pro.Table] += 3;
-						Game.RData = 50;
+						Game.RData = Pay.TDATA_300;
 						break;
 					case 51:
 						Table.Rot[Pro.Table] += 2;
-						Game.RData = 52;
+						Game.RData = Pay.TDATA_200;
 						break;
 					case 52:
 						Table.Rot[Pro.Table] += 2;
-						Game.RData = 52;
+						Game.RData = Pay.TDATA_200;
 						break;
 					case 53:
 						Table.Rot[Pro.Table] += 1;
-						Game.RData = 53;
+						Game.RData = Pay.TDATA_100;
 						break;
 				}
 				break;
@@ -261,27 +261,27 @@ public class jgSystem : MonoBehaviour
 				{
 					case 48:
 						Table.Rot[Pro.Table] += 3;
-						Game.RData = 48;
+						Game.RData = Pay.TDATA_500;
 						break;
 					case 49:
 						Table.Rot[Pro.Table] += 2;
-						Game.RData = 49;
+						Game.RData = Pay.TDATA_400;
 						break;
 					case 50:
 						Table.Rot[Pro.Table] += 2;
-						Game.RData = 50;
+						Game.RData = Pay.TDATA_300;
 						break;
 					case 51:
 						Table.Rot[Pro.Table] += 2;
-						Game.RData = 52;
+						Game.RData = Pay.TDATA_200;
 						break;
 					case 52:
 						Table.Rot[Pro.Table] += 1;
-						Game.RData = 52;
+						Game.RData = Pay.TDATA_200;
 						break;
 					case 53:
 						Table.Rot[Pro.Table] += 1;
-						Game.RData = 53;
+						Game.RData = Pay.TDATA_100;
 						break;
 				}
 				break;
@@ -293,27 +293,27 @@ public class jgSystem : MonoBehaviour
 				{
 					case 48:
 						Table.Rot[Pro.Table] += 2;
-						Game.RData = 48;
+						Game.RData = Pay.TDATA_500;
 						break;
 					case 49:
 						Table.Rot[Pro.Table] += 2;
-						Game.RData = 48;
+						Game.RData = Pay.TDATA_500;
 						break;
 					case 50:
 						Table.Rot[Pro.Table] += 2;
-						Game.RData = 51;
+						Game.RData = Pay.TDATA_250;
 						break;
 					case 51:
 						Table.Rot[Pro.Table] += 1;
-						Game.RData = 51;
+						Game.RData = Pay.TDATA_250;
 						break;
 					case 52:
 						Table.Rot[Pro.Table] += 1;
-						Game.RData = 51;
+						Game.RData = Pay.TDATA_250;
 						break;
 					case 53:
 						Table.Rot[Pro.Table] += 1;
-						Game.RData = 51;
+						Game.RData = Pay.TDATA_250;
 						break;
 				}
 				break;
