@@ -20,8 +20,8 @@ public class JG_SHIPBOMB_002 : MonoBehaviour
     {
         if (ShipBomb.Sh == true)
         {
-            // This must run before _Texture2 is set, because it assigns texture. Ani % 61 gives a frame
-            // from 0 to 60.
+            // This must run before _Texture2 is set, because it assigns texture. Ani % 61 gives a
+            // frame from 0 to 60.
             ChangeTexture(ShipBomb.Ani % 61);
             gameObject.GetComponent<Renderer>().material.SetTexture("_Texture2", texture);
             gameObject.transform.localScale = new Vector3(768, 768, 1);

@@ -25,7 +25,8 @@ internal static class ReelConst
     // 0 : HIGH / 1 : CENTER / 2 : LOW
     public const int REEL_HIGH = 0;     // 속도 단계
     /// <summary>
-    /// These speed steps repeat ReelType.REEL_HIGH to REEL_LOW; keep both sets equal if either changes.
+    /// These speed steps repeat ReelType.REEL_HIGH to REEL_LOW; keep both sets equal if either
+    /// changes.
     /// </summary>
     public const int REEL_CENTER = 1;
     public const int REEL_LOW = 2;

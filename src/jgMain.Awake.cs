@@ -451,8 +451,8 @@ public partial class jgMain : MonoBehaviour
 			Pro.Set4=75.0f;
 			Pro.Set_Speed=2;
 			Pro.Set_Intebal=10;
-			// TableBuild runs before ProSave and TableSave, so whatever it prepares is part of the first
-			// stored state.
+			// TableBuild runs before ProSave and TableSave, so whatever it prepares is part of the
+			// first stored state.
 			TableBuild();
 			Pro.Save=true;
 			ProSave();

@@ -78,8 +78,9 @@ public partial class jgMain : MonoBehaviour
                             {
                                 // Position 1 uses the higher table. At every other position each
                                 // type pays the S_ amount, half of this. Types 1 to 11 set
-                                // Reel.Side to false, and types 30 to 40 and 50 set it to true. Any other non-zero type leaves Score.Win
-                                // and Reel.Side as they were from the last hit.
+                                // Reel.Side to false, and types 30 to 40 and 50 set it to true. Any
+                                // other non-zero type leaves Score.Win and Reel.Side as they were
+                                // from the last hit.
                                 switch (Reel.Type)
                                 {
                                     case ReelType.THREE_JOKER:
@@ -1044,8 +1045,8 @@ public partial class jgMain : MonoBehaviour
 
                 case GameState.END_0:
                     {
-                        // TableBuild runs only once Pro.Table has reached Pro.Table_Max. The Pro flags
-                        // are then cleared and saved, whether or not TableBuild ran.
+                        // TableBuild runs only once Pro.Table has reached Pro.Table_Max. The Pro
+                        // flags are then cleared and saved, whether or not TableBuild ran.
                         if (Pro.Table >= Pro.Table_Max)
                         {
                             TableBuild();
@@ -1495,8 +1496,8 @@ public partial class jgMain : MonoBehaviour
             {
                 if (Game.Start == false && Score.Spin > 0)
                 {
-                    // The spin is taken off before SpinStart runs and both saves follow, so the stored
-                    // count already shows the spin has been used.
+                    // The spin is taken off before SpinStart runs and both saves follow, so the
+                    // stored count already shows the spin has been used.
                     Score.Spin--;
 
                     SpinStart();

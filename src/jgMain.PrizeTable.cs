@@ -40,9 +40,9 @@ public partial class jgMain : MonoBehaviour
     /// <summary>
     /// Builds the prize table. Each Pro.TDATA_ field is how many balls of that prize the table
     /// holds, and Table_Max is their sum, at most the 6000 entries of Table. A prize's balls are
-    /// spread one to a band by BallRand; a slot already taken passes the ball on to the next free one.
-    /// Each slot's Rot is the number of spins that pays for its prize, in the spin unit GameHit
-    /// uses. The table then starts again from its first entry.
+    /// spread one to a band by BallRand; a slot already taken passes the ball on to the next free
+    /// one. Each slot's Rot is the number of spins that pays for its prize, in the spin unit
+    /// GameHit uses. The table then starts again from its first entry.
     /// </summary>
     private void TableBuild()
     {

@@ -1073,8 +1073,8 @@ public partial class jgMain : MonoBehaviour
         jgTest.CheckStart ();
     }
     /// <summary>
-    /// Runs the test check through jgTest.Check. As with TestCheckStart, no state of this class is passed in or
-    /// updated here.
+    /// Runs the test check through jgTest.Check. As with TestCheckStart, no state of this class is
+    /// passed in or updated here.
     /// </summary>
     private void TestCheck()
     {

@@ -73,8 +73,8 @@ public partial class jgMain : MonoBehaviour {
                 Pro.Hit = true;
             }
             // This runs the pending hit's interval step on every spin after the one that set
-            // Pro.Hit. On the spin that sets Hit, Hit_Intebal was just cleared to false, so TestCheck()
-            // is not called in the same pass.
+            // Pro.Hit. On the spin that sets Hit, Hit_Intebal was just cleared to false, so
+            // TestCheck() is not called in the same pass.
             if (Pro.Hit == true && Pro.Hit_Intebal == true && Pro.HitStart == false) { TestCheck(); }
 
             if (Pro.Hit == true && Pro.DragonStart == false) { Title.Timer = 0; Title.Sh = true; }

@@ -396,7 +396,8 @@ public partial class jgMain : MonoBehaviour {
                     if (!Game.Start) {      
                         if (Score.Spin > 0) {
                             Score.Spin--;
-                            // SpinStart runs after the spin count is decremented and before the saves.
+                            // SpinStart runs after the spin count is decremented and before the
+                            // saves.
                             SpinStart();
 
                             ProSave();
