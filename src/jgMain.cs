@@ -481,7 +481,7 @@ public partial class jgMain : MonoBehaviour {
                 // Each slot starts further left according to its index. Slot 0 starts between -768
                 // and -864, and slot 24 starts between -2304 and -2400, so the drops come in one
                 // after another.
-                BigDrop.x[i] = -(768f+(64*UnityEngine.Random.Range((float)i,i+1.5f)));
+                BigDrop.x[i] = -(768f+(64*UnityEngine.Random.Range(i,i+1.5f)));
                 BigDrop.y[i] = UnityEngine.Random.Range(-320f,320f);
                 BigDrop.ax[i] = UnityEngine.Random.Range(3.2f,4.4f);
                 GameObject.Find("BIG_DROP_GROUP").transform.Find("BIG_DROP_GROUP_" + i.ToString("000")).gameObject.SetActive(true);
@@ -497,7 +497,7 @@ public partial class jgMain : MonoBehaviour {
             if(!BigDrop.Sh[i])
             {
                 BigDrop.Size[i] = UnityEngine.Random.Range(32f,256f);
-                BigDrop.x[i] = -(768f+(64*UnityEngine.Random.Range((float)i,i+1.5f)));
+                BigDrop.x[i] = -(768f+(64*UnityEngine.Random.Range(i,i+1.5f)));
                 BigDrop.y[i] = UnityEngine.Random.Range(-320f,320f);
                 BigDrop.ax[i] = UnityEngine.Random.Range(3.2f,4.4f);
                 GameObject.Find("BIG_DROP_GROUP").transform.Find("BIG_DROP_GROUP_" + i.ToString("000")).gameObject.SetActive(true);
